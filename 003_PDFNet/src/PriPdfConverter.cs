@@ -253,8 +253,8 @@ namespace PDFNet
             HtmlToPdfConverter pdfConverter = new HtmlToPdfConverter();
 
             string binfile = Process.GetCurrentProcess().MainModule.FileName;
-            int i = binfile.LastIndexOf('\\');
-            // wnvinternal.dll must sit beside the executable. The path is split on '\\' only.
+            int i = binfile.LastIndexOfAny(new[]{'\\','/'});
+            // wnvinternal.dll must sit beside the executable. The path is split on the last '\\' or '/'.
             if (i >= 0)
             {
                 string wnvinternalfile = binfile.Substring(0, i) + "\\wnvinternal.dll";
