@@ -125,14 +125,15 @@ namespace Winnovative
 
         public Task<int> GetSignatureSizeAsync()
         {
-            return Task.FromResult(Sign(new byte[0]).Length + 64);
+            return Task.FromResult(Sign(new byte[1]).Length + 64);
         }
 
         public Task<byte[]> GetSignatureAsync(Stream stream)
         {
-            MemoryStream data = new MemoryStream();
-            stream.CopyTo(data);
-            return Task.FromResult(Sign(data.ToArray()));
+            // One read of the whole length: PDFsharp's ranged stream then reads each range from its start.
+            byte[] data = new byte[stream.Length];
+            stream.Read(data, 0, data.Length);
+            return Task.FromResult(Sign(data));
         }
 
         byte[] Sign(byte[] data)
