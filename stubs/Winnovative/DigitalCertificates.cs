@@ -71,7 +71,8 @@ namespace Winnovative
 
         public static DigitalCertificatesCollection GetCertificates(CertSystemStore store)
         {
-            X509Store x509Store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            // The default store name is "MY", the spelling the other parts of the product use too.
+            X509Store x509Store = new X509Store(StoreLocation.CurrentUser);
             x509Store.Open(OpenFlags.ReadOnly);
             try
             {
