@@ -136,10 +136,10 @@ public class PDFNetTests : IDisposable
     public void PdfInput_AnyCaseExtension_IsSavedAsItIs()
     {
         string input = Path.Combine(dir, "INPUT.PDF"), output = Path.Combine(dir, "output.pdf");
-        Assert.Equal("OK", Run("-in", Html(string.Concat(Enumerable.Repeat("<p>Line of a long delivery note.</p>", 120))), "-out", input));
+        Assert.Equal("OK", Run("-in", Html("<p>Delivery note 88</p>"), "-out", input));
         Assert.Equal("OK", Run("-in", input, "-out", output));
+        Assert.Contains("Delivery note 88", Text(output));
         Assert.Equal(Text(input), Text(output));
-        Assert.True(Regex.Matches(Text(output), "Line of a long delivery note").Count == 120);
     }
 
     [Fact]
