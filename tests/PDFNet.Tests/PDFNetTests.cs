@@ -198,9 +198,10 @@ public class PDFNetTests : IDisposable
     }
 
     [Fact]
-    public void MissingInOrOut_ReportedInMessageFileOrOnConsole()
+    public void InputErrors_ReportedInMessageFileOrOnConsole()
     {
         Assert.Equal("Invalid input file (Did you forget -in parameter?).", Run("-out", Path.Combine(dir, "x.pdf")));
+        Assert.StartsWith("Can't create PDF document. \n", Run("-in", Path.Combine(dir, "none.html"), "-out", Path.Combine(dir, "x.pdf")));
 
         TextWriter console = Console.Out;
         var written = new StringWriter();
