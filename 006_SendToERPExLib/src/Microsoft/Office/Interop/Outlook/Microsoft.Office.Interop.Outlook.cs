@@ -49,4 +49,85 @@ namespace Microsoft.Office.Interop.Outlook
         [return: MarshalAs(UnmanagedType.Interface)]
         Recipient Add([MarshalAs(UnmanagedType.BStr), In] string Name);
      }
+    [ComImport, Guid("00063045-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface Recipient
+    {
+    }
+
+    [ComImport, Guid("00063034-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface _MailItem
+    {
+        [DispId(55)]
+        string Subject
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(61512)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Save();
+
+        [DispId(61557)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Send();
+
+        [DispId(63508)]
+        Recipients Recipients
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(62468)]
+        string HTMLBody
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(64073)]
+        OlBodyFormat BodyFormat
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+    }
+
+    [ComImport, Guid("00063034-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface MailItem : _MailItem
+    {
+    }
+
+    [ComImport, Guid("00063001-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface _Application
+    {
+        [DispId(266)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object CreateItem([In] OlItemType ItemType);
+    }
+
+    /// <summary>
+    /// `new Application()` creates the coclass named here; under Mono that is the Outlook
+    /// stand-in in stubs/Outlook, which hands out a proxy castable to these interfaces.
+    /// </summary>
+    [ComImport, Guid("00063001-0000-0000-C000-000000000046"), CoClass(typeof(ApplicationClass)), TypeIdentifier]
+    public interface Application : _Application
+    {
+    }
 }
