@@ -100,7 +100,7 @@ namespace OutlookStandIn
                     result = null;
                 else if (result != null && returnType.IsEnum)
                     result = Enum.ToObject(returnType, System.Convert.ToInt64(result));
-                else if (result != null && !returnType.IsInstanceOfType(result))
+                else if (result != null && !RemotingServices.IsTransparentProxy(result))
                     result = Wrap(result);
                 return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
             }
