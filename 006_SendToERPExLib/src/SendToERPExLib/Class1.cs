@@ -86,9 +86,23 @@ namespace SendToERPExLib
         public bool NoType = false;
         public bool SecDescMandatory = false;
 
+        /// <summary>
+        /// Takes the legacy users ("name,erpuser|..."), each on the legacy current company, the
+        /// support e-mail and the current company as the default one.
+        /// </summary>
         public void UpgradeApp(OldApp oldApp)
         {
-     
+            foreach (string usr in oldApp.Users.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] usrp = usr.Split(',');
+                UserData user = new UserData();
+                user.WinUser = usrp[0];
+                user.EprUser = usrp.Length > 1 ? usrp[1] : "";
+                user.CurrentCompany = oldApp.CurrentCompany;
+                AddUser(user);
+            }
+            SupportEmail = oldApp.SupportEmail;
+            DefaultCompany = oldApp.CurrentCompany;
         }
 
         public void AddDocTypeDefault(DocTypeDefaults def)
