@@ -171,6 +171,10 @@ namespace SendToERPExLib
             if ((bits[0] == 0xEF) && (bits[1] == 0xBB) && (bits[2] == 0xBF))
                 return Encoding.UTF8;
 
+            // UTF-32LE (as GenerateXML writes) starts like UTF-16LE, so it is tested first.
+            if ((bits[0] == 0xFF) && (bits[1] == 0xFE) && (bits[2] == 0) && (bits[3] == 0))
+                return Encoding.UTF32; //UTF32LE
+
             if ((bits[0] == 0xFF) && (bits[1] == 0xFE))
                 return Encoding.Unicode; //UTF16LE
 
@@ -179,7 +183,7 @@ namespace SendToERPExLib
 
 
             if ((bits[0] == 0) && (bits[1] == 0) && (bits[2] == 0xFE) && (bits[3] == 0xFF))
-                return Encoding.UTF32; //UTF32BE
+                return new UTF32Encoding(true, true); //UTF32BE
 
             return null;
         }
