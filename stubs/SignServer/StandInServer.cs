@@ -3,6 +3,8 @@
 // the real services can't be had here. One small SOAP 1.1 server on a loopback port answers the
 // operations the project calls (Cred_Verify, SignCMS_PIN, SignPDF_NOPIN, PrepareSignature,
 // SetSignature) and does the real work with the users (certificates) it was given at start.
+// The clients' result enums hold only SUCCESS, so a refused Cred_Verify answers without a result
+// (the clients read a missing result as not valid) and any other failure is a SOAP fault.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -34,11 +36,8 @@ namespace SignServer
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
-        // Result codes written on the wire (enum member names of ResCode / CTResult).
+        // The result code written on the wire (enum member name of ResCode / CTResult).
         public const string Success = "SUCCESS";
-        public const string LoginFailed = "CRED_VERIFY_FAILED";
-        public const string SignFailed = "SIGN_FAILED";
-        public const string PackageFailed = "FAILURE";
 
         readonly Dictionary<string, SignUser> users = new Dictionary<string, SignUser>();
         readonly int port;
@@ -97,7 +96,7 @@ namespace SignServer
             }
             catch (Exception ex)
             {
-                Console.Error.WriteLine(ex);
+                Console.Error.WriteLine(ex.Message);
                 status = 500;
                 reply = new XElement(Soap + "Fault",
                     new XElement("faultcode", "s:Server"),
@@ -123,21 +122,21 @@ namespace SignServer
             switch (name)
             {
                 case "Cred_Verify":
-                    return Reply(SignNs, name, new XElement(XName.Get("Cred_VerifyResult", SignNs),
-                        Login(Str(p, "CertID"), Str(p, "Pincode")) != null ? Success : LoginFailed));
+                    return Reply(SignNs, name, Login(Str(p, "CertID"), Str(p, "Pincode")) == null ? null
+                        : new XElement(XName.Get("Cred_VerifyResult", SignNs), Success));
                 case "SignCMS_PIN":
                 {
                     SignUser user = Login(Str(p, "CertID"), Str(p, "Pincode"));
-                    byte[] signed = user == null ? null : PdfSigning.SignCms(user.Certificate, Bytes(p, "InputBytes"), Str(p, "Digest"));
-                    return SignResponse(name, signed);
+                    if (user == null) throw new InvalidOperationException("Wrong user or PIN: " + Str(p, "CertID"));
+                    return SignResponse(name, PdfSigning.SignCms(user.Certificate, Bytes(p, "InputBytes"), Str(p, "Digest")));
                 }
                 case "SignPDF_NOPIN":
                 {
                     SignUser user;
-                    users.TryGetValue(Str(p, "CertID") ?? "", out user);
-                    byte[] signed = user == null ? null : PdfSigning.SignPdf(user, Bytes(p, "InputFile"), Int(p, "Page"),
-                        Int(p, "Left"), Int(p, "Top"), Int(p, "Width"), Int(p, "Height"), Bytes(p, "Image"));
-                    return SignResponse(name, signed);
+                    if (!users.TryGetValue(Str(p, "CertID") ?? "", out user))
+                        throw new InvalidOperationException("Unknown card: " + Str(p, "CertID"));
+                    return SignResponse(name, PdfSigning.SignPdf(user, Bytes(p, "InputFile"), Int(p, "Page"),
+                        Int(p, "Left"), Int(p, "Top"), Int(p, "Width"), Int(p, "Height"), Bytes(p, "Image")));
                 }
                 case "PrepareSignature":
                 {
@@ -151,8 +150,9 @@ namespace SignServer
                 case "SetSignature":
                 {
                     byte[] pdf = PdfSigning.SetSignature(Bytes(p, "pdf"), Bytes(p, "signedHash"));
+                    if (pdf == null) throw new InvalidOperationException("The PDF has no prepared signature field with room for this signature.");
                     return Reply(PackageNs, name, DataElement(PackageNs, name + "Result", PackageDataNs,
-                        Field(PackageDataNs, "PDF", pdf), Field(PackageDataNs, "Result", pdf != null ? Success : PackageFailed)));
+                        Field(PackageDataNs, "PDF", pdf), Field(PackageDataNs, "Result", Success)));
                 }
                 default:
                     throw new NotSupportedException("Operation " + name + " is not served by this stand-in.");
@@ -168,7 +168,7 @@ namespace SignServer
         XElement SignResponse(string op, byte[] signed)
         {
             return Reply(SignNs, op, DataElement(SignNs, op + "Result", SignDataNs,
-                Field(SignDataNs, "Result", signed != null ? Success : SignFailed), Field(SignDataNs, "SignedBytes", signed)));
+                Field(SignDataNs, "Result", Success), Field(SignDataNs, "SignedBytes", signed)));
         }
 
         static XElement Reply(string ns, string op, XElement result)
