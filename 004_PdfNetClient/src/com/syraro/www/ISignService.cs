@@ -1,4 +1,4 @@
-namespace com.syraro.www {
+namespace PdfNetClient.en.prirero {
     using System.ServiceModel;
     
     
