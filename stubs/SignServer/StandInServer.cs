@@ -100,7 +100,8 @@ namespace SignServer
                 status = 500;
                 reply = new XElement(Soap + "Fault",
                     new XElement("faultcode", "s:Server"),
-                    new XElement("faultstring", ex.Message));
+                    new XElement("faultstring", ex.Message),
+                    new XElement("detail")); // with a detail the clients raise a SoapException, not a SoapHeaderException
             }
             var env = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap.NamespaceName),
                 new XElement(Soap + "Body", reply));
