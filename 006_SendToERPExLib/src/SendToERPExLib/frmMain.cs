@@ -75,6 +75,7 @@ namespace SendToERPExLib
 
         private static SerializableData config = null;
         private static CompanyData compData = null;
+        private static DateTime configTime = DateTime.MinValue;
 
         private List<string> files = new List<string>();
         private bool bOutlookFather = false;
@@ -152,13 +153,22 @@ namespace SendToERPExLib
             return folder;
         }
 
+        /// <summary>
+        /// The company the statics follow; read again when SendToERP.xml changed since.
+        /// </summary>
         private static CompanyData GetCompany()
         {
-            if (compData == null)
+            if (compData == null || ConfigFileTime() != configTime)
             {
                 ReadConfig();
             }
             return compData;
+        }
+
+        private static DateTime ConfigFileTime()
+        {
+            string path = GetConfigFileName();
+            return File.Exists(path) ? File.GetLastWriteTimeUtc(path) : DateTime.MinValue;
         }
 
         /// <summary>
@@ -170,6 +180,7 @@ namespace SendToERPExLib
         {
             SerializableData data = new SerializableData();
             string path = GetConfigFileName();
+            configTime = ConfigFileTime();
             if (File.Exists(path))
             {
                 data = SerializableData.DeserializeFromXML(path);
