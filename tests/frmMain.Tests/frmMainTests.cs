@@ -346,7 +346,7 @@ public class frmMainTests
     public void ReadXML_ProgramRunFirstThenNumberAndDescriptionFromTheXml()
     {
         string index = Path.Combine(root, "index.xml");
-        Assert.True(XMLUtility.GenerateXML(index, "scan.pdf", "AB-1234", "Scanned invoice"));
+        File.WriteAllText(index, "<?xml version=\"1.0\" encoding=\"utf-8\"?><product><Document name=\"Scanned invoice\"><Barcodes count=\"1\"><Barcode page=\"1\" value=\"AB-1234\" /></Barcodes></Document></product>");
         string script = Path.Combine(root, "scanner.sh");
         File.WriteAllText(script, "sleep 1\ncp \"" + index + "\" \"$1\"\n");
         Config(c =>
@@ -382,8 +382,10 @@ public class frmMainTests
         Ui.Run(() => ok = Send(new[] { NewFile("scan.pdf") }));
         Assert.True(ok);
         Assert.Equal(new[] { "scan.pdf", "scan.xml" }, Names(smadar));
-        Assert.Equal(barcode, XMLUtility.GetBarcodeValue(Path.Combine(smadar, "scan.xml")));
-        Assert.Equal("First delivery", XMLUtility.GetDescription(Path.Combine(smadar, "scan.xml")));
+        var index = new System.Xml.XmlDocument();
+        index.Load(Path.Combine(smadar, "scan.xml"));
+        Assert.Equal(barcode, index.SelectSingleNode("//Barcode/@value").Value);
+        Assert.Equal("First delivery", index.SelectSingleNode("//Document/@name").Value);
     }
 
     [Fact]
