@@ -160,7 +160,17 @@ namespace SendToERPExLib
         {
             if (compData == null || ConfigFileTime() != configTime)
             {
-                ReadConfig();
+                try
+                {
+                    ReadConfig();
+                }
+                catch (Exception)
+                {
+                    // DeserializeFromXML has said why; the defaults serve until the file changes.
+                    config = new SerializableData();
+                    compData = new CompanyData();
+                    config.App.AddCompanyData(compData);
+                }
             }
             return compData;
         }
