@@ -10,7 +10,10 @@ using System.Windows.Forms;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 
+// Tests begin behind the licence check: they fill the form through FillForm, as LoadForm does.
 [assembly: InternalsVisibleTo("frmMain.Tests")]
+[assembly: InternalsVisibleTo("SignUtility.Tests")]
+[assembly: InternalsVisibleTo("SendToERPEx.Tests")]
 
 namespace SendToERPExLib
 {
