@@ -25,7 +25,7 @@ rm -f /tmp/hana-stub-driver.ini
 
 if command -v pg_ctlcluster >/dev/null; then
     read -r ver cluster <<<"$(pg_lsclusters -h | awk 'NR==1 {print $1, $2}')"
-    pg_ctlcluster "$ver" "$cluster" start 2>/dev/null || true
+    pg_ctlcluster "$ver" "$cluster" start >/dev/null 2>&1 || true
 else
     service postgresql start
 fi
@@ -40,4 +40,4 @@ SELECT format('ALTER ROLE %I PASSWORD %L', :'u', :'p') \gexec
 SELECT format('CREATE DATABASE %I OWNER %I', :'u', :'u') WHERE NOT EXISTS (SELECT 1 FROM pg_database WHERE datname = :'u') \gexec
 SQL
 chmod o+r hana.sql 2>/dev/null || true
-su postgres -c "psql -v ON_ERROR_STOP=1 -q -d \"$DBUSER\" -c 'SET ROLE \"$DBUSER\"' -f -" < hana.sql
+su postgres -c "psql -v ON_ERROR_STOP=1 -q -d \"$DBUSER\" -c 'SET client_min_messages = warning' -c 'SET ROLE \"$DBUSER\"' -f -" < hana.sql
