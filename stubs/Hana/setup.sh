@@ -39,5 +39,4 @@ SELECT format('CREATE ROLE %I LOGIN', :'u') WHERE NOT EXISTS (SELECT 1 FROM pg_r
 SELECT format('ALTER ROLE %I PASSWORD %L', :'u', :'p') \gexec
 SELECT format('CREATE DATABASE %I OWNER %I', :'u', :'u') WHERE NOT EXISTS (SELECT 1 FROM pg_database WHERE datname = :'u') \gexec
 SQL
-chmod o+r hana.sql 2>/dev/null || true
 su postgres -c "psql -v ON_ERROR_STOP=1 -q -d \"$DBUSER\" -c 'SET client_min_messages = warning' -c 'SET ROLE \"$DBUSER\"' -f -" < hana.sql
