@@ -21,16 +21,36 @@ namespace SendToERPManager.Tests
         public static void RunSta(Action action)
         {
             Exception error = null;
+            List<string> unexpected = new List<string>();
             Thread t = new Thread(() =>
             {
+                // A message box no step answers is closed after a while and fails the test.
+                System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer();
+                HashSet<Form> seen = new HashSet<Form>();
+                guard.Interval = 1500;
+                guard.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (!f.Visible || f.GetType().Name != "MessageBoxForm")
+                            continue;
+                        if (seen.Add(f))
+                            continue;
+                        unexpected.Add(Get<string>(f, "msgbox_text"));
+                        Get<Button[]>(f, "buttons").First(b => b != null).PerformClick();
+                    }
+                };
+                guard.Start();
                 try { action(); }
                 catch (Exception ex) { error = ex; }
+                guard.Dispose();
             });
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
             t.Join();
             if (error != null)
                 throw new Exception(error.Message, error);
+            Assert.Empty(unexpected);
         }
 
         public static T Get<T>(object o, string name)

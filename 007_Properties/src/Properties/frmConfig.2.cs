@@ -383,7 +383,7 @@ namespace Properties {
                 string currWinUserName = Environment.UserName;
                 UserData currUser = config.App.GetUserDataByName(currWinUserName);
                 
-                compSec = config.App.GetCompanyDataByName(sOldCompName);
+                compSec = config.App.GetCompanyDataByName(cmpInfo.Name);
                 // Both lists are cleared and refilled from CompaniesData so they follow the stored
                 // order and names. The combo is then pointed at the renamed company.
                 cmbCompany.Items.Clear();

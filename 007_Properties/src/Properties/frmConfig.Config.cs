@@ -47,6 +47,15 @@ namespace Properties
             bNoType = app.NoType;
             bSecDescMandatory = app.SecDescMandatory;
 
+            // The running user gets an entry when the configuration has none yet (LoadConfigByProfile
+            // falls back to the user's company).
+            UserData user = app.GetUserDataByName(Environment.UserName);
+            if (user == null)
+            {
+                user = app.AddUser(Environment.UserName);
+                user.CurrentCompany = app.DefaultCompany != "" ? app.DefaultCompany : "default";
+            }
+
             bManual = false;
             lstCompanies.Items.Clear();
             cmbCompany.Items.Clear();
@@ -63,8 +72,7 @@ namespace Properties
 
             // The user's company is the one of the user's entry, else the application default,
             // else "default".
-            UserData user = app.GetUserDataByName(Environment.UserName);
-            string sCompany = user != null ? user.CurrentCompany : "";
+            string sCompany = user.CurrentCompany;
             if (sCompany == "")
                 sCompany = app.DefaultCompany;
             if (sCompany == "")
