@@ -91,26 +91,22 @@ namespace SendToERPExLib
             if (pages == null)
                 return false;
             string signer = data.DSBy.Length > 0 ? data.DSBy : cert.GetNameInfo(X509NameType.SimpleName, false);
-            DigitalSignatureOptions options = new DigitalSignatureOptions();
-            options.Reason = data.DSReason;
-            options.Location = data.DSLoc;
-            options.ContactInfo = data.DSInfo;
-            options.AppName = "SendToERP";
-            options.PageIndex = pages[0];
-            if (data.DSVisible == "True")
-            {
-                options.Rectangle = PdfBox(doc.Pages[pages[0]], data);
-                options.AppearanceHandler = new SignAppearance(data, signer);
+            bool bVisible = data.DSVisible == "True";
+            if (bVisible)
                 // Every other page named by DSPage shows the same appearance.
                 for (int i = 1; i < pages.Count; i++)
                     using (XGraphics gfx = XGraphics.FromPdfPage(doc.Pages[pages[i]], XGraphicsPdfPageOptions.Append))
                         DrawSignBox(gfx, PageBox(data), data, signer);
-            }
-            else
+            DigitalSignatureOptions options = new DigitalSignatureOptions
             {
-                options.Rectangle = new XRect(0, 0, 0, 0);
-                options.AppearanceHandler = new SignAppearance(null, signer);
-            }
+                Reason = data.DSReason,
+                Location = data.DSLoc,
+                ContactInfo = data.DSInfo,
+                AppName = "SendToERP",
+                PageIndex = pages[0],
+                Rectangle = bVisible ? PdfBox(doc.Pages[pages[0]], data) : new XRect(0, 0, 0, 0),
+                AppearanceHandler = new SignAppearance(doc, bVisible ? data : null, signer, data.DSInfo)
+            };
             DigitalSignatureHandler.ForDocument(doc, new PdfCmsSigner(cert, signer), options);
             Save(doc, file);
             return true;
@@ -200,7 +196,7 @@ namespace SendToERPExLib
         {
             sErr = "";
             string url = data.SSServer.Contains("://") ? data.SSServer : "http://" + data.SSServer;
-            url = url.TrimEnd('/') + ":" + data.SSPort + "/";
+            url = url.TrimEnd('/') + ":" + data.SSPort + "/signature/signature.svc";
             byte[] image = File.Exists(data.DSPath) ? File.ReadAllBytes(data.DSPath) : null;
             PDFNet.ComsignSignService service = new PDFNet.ComsignSignService(url);
             PDFNet.SignResponse res = service.SignPDF_NOPIN(data.SSName, File.ReadAllBytes(file), ToInt(data.DSPage, 1),
@@ -374,21 +370,40 @@ namespace SendToERPExLib
             }
         }
 
+        /// <summary>
+        /// Draws the visible signature. PDFsharp asks for it while it builds the new signature, so
+        /// it also completes that signature's dictionary with the contact (DSInfo) and the signer's
+        /// name (DSBy), which PDFsharp leaves out.
+        /// </summary>
         private class SignAppearance : IAnnotationAppearanceHandler
         {
+            private readonly PdfDocument doc;
             private readonly CompanyData data;
             private readonly string signer;
+            private readonly string contact;
 
-            public SignAppearance(CompanyData data, string signer)
+            public SignAppearance(PdfDocument doc, CompanyData data, string signer, string contact)
             {
+                this.doc = doc;
                 this.data = data;
                 this.signer = signer;
+                this.contact = contact;
             }
 
             public void DrawAppearance(XGraphics gfx, XRect rect)
             {
                 if (data != null)
                     DrawSignBox(gfx, rect, data, signer);
+                foreach (PdfObject obj in doc.Internals.GetAllObjects())
+                {
+                    PdfDictionary sig = obj as PdfDictionary;
+                    // The new signature's byte range is still a placeholder.
+                    if (sig != null && sig.Elements.GetName("/Type") == "/Sig" && !(sig.Elements["/ByteRange"] is PdfArray))
+                    {
+                        sig.Elements["/ContactInfo"] = new PdfString(contact);
+                        sig.Elements["/Name"] = new PdfString(signer);
+                    }
+                }
             }
         }
 
