@@ -807,14 +807,14 @@ namespace Properties {
                     cmpData.DSDate = chkDate.Checked.ToString();
                     cmpData.DSDirect = chkRTL.Checked.ToString();
                     cmpData.DSVisible = chkVisible.Checked.ToString();
-                    // Appearance encoding: "0" signature with text, "1" without text, "2" for the
-                    // third option (rdoBG).
+                    // Appearance encoding, as saved: "1" signature with text, "-1" without text, "0"
+                    // for the third option (rdoBG).
                     if (rdoWithText.Checked)
-                        cmpData.DSType = "0";
-                    else if (rdoNoText.Checked)
                         cmpData.DSType = "1";
+                    else if (rdoNoText.Checked)
+                        cmpData.DSType = "-1";
                     else
-                        cmpData.DSType = "2";
+                        cmpData.DSType = "0";
                 }
                 else if (cmbType.Text == "SmartSign")
                 {
@@ -849,11 +849,11 @@ namespace Properties {
                     cmpData.DSDirect = chkRTL.Checked.ToString();
                     cmpData.DSVisible = chkVisible.Checked.ToString();
                     if (rdoWithText.Checked)
-                        cmpData.DSType = "0";
-                    else if (rdoNoText.Checked)
                         cmpData.DSType = "1";
+                    else if (rdoNoText.Checked)
+                        cmpData.DSType = "-1";
                     else
-                        cmpData.DSType = "2";
+                        cmpData.DSType = "0";
                 }
                 else
                 {

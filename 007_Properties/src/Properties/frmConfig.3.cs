@@ -54,13 +54,13 @@ namespace Properties
                     tmpData.DSDate = chkDate2.Checked.ToString();
                     tmpData.DSDirect = chkRTL2.Checked.ToString();
                     tmpData.DSVisible = chkVisible2.Checked.ToString();
-                    // DSType is "0" with text, "1" without text, and "2" for any other choice.
+                    // DSType is "1" with text, "-1" without text, and "0" for any other choice.
                     if (rdoWithText2.Checked)
-                        tmpData.DSType = "0";
-                    else if (rdoNoText2.Checked)
                         tmpData.DSType = "1";
+                    else if (rdoNoText2.Checked)
+                        tmpData.DSType = "-1";
                     else
-                        tmpData.DSType = "2";
+                        tmpData.DSType = "0";
                 }
                 else if (cmbType2.Text == "SPSDirect Multicard")
                 {
@@ -85,11 +85,11 @@ namespace Properties
                     tmpData.DSDirect = chkRTL2.Checked.ToString();
                     tmpData.DSVisible = chkVisible2.Checked.ToString();
                     if (rdoWithText2.Checked)
-                        tmpData.DSType = "0";
-                    else if (rdoNoText2.Checked)
                         tmpData.DSType = "1";
+                    else if (rdoNoText2.Checked)
+                        tmpData.DSType = "-1";
                     else
-                        tmpData.DSType = "2";
+                        tmpData.DSType = "0";
                 }
                 else if (cmbType2.Text == "SmartSign")
                 {
