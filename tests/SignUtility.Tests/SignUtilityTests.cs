@@ -89,7 +89,9 @@ public static class SignTestData
             MemoryStream content = new MemoryStream();
             content.Write(pdf, (int)r[0], (int)r[1]);
             content.Write(pdf, (int)r[2], (int)r[3]);
-            string hex = text.Substring((int)(r[0] + r[1]) + 1, (int)(r[2] - r[0] - r[1]) - 2);
+            // The signature's own Contents, also when a later signature moved it from its byte range.
+            int contents = text.LastIndexOf("/Contents<", at, StringComparison.Ordinal) + "/Contents<".Length;
+            string hex = text.Substring(contents, text.IndexOf('>', contents) - contents);
             byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
             // The room left for the signature is padded with zeros after the DER value.
             int len = der[1] < 0x80 ? der[1] + 2 : 2 + (der[1] & 0x7f) + der.Skip(2).Take(der[1] & 0x7f).Aggregate(0, (a, b) => a * 256 + b);

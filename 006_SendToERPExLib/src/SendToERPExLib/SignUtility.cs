@@ -7,6 +7,7 @@ using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
@@ -58,6 +59,65 @@ namespace SendToERPExLib
             if (!bTest)
                 frmMain.Write2Log(bRes ? "Signed " + file + " (" + data.SignType + ")" : "Failed to sign " + file + " with error : " + sErr);
             return bRes;
+        }
+
+        /// <summary>
+        /// frmMain's signing step, before a file is archived: a PDF is signed when DNoSign is not
+        /// "True" and either SignDef is "True" or the user ticked the form's Sign box (bSign), then
+        /// again with the second set when DNoSign2 is not "True". With SignTemp "True" the copy
+        /// in SignTempFolder is signed and goes on, the original stays as it was. A file that
+        /// can't be signed goes on unsigned, with a warning unless NoSignWarning is "True".
+        /// Returns the path that goes on.
+        /// </summary>
+        public static string SignBeforeSend(string file, CompanyData data, bool bSign)
+        {
+            if (data.DNoSign == "True" || (data.SignDef != "True" && !bSign) || !file.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
+                return file;
+            if (data.SignTemp == "True")
+            {
+                Directory.CreateDirectory(data.SignTempFolder);
+                string copy = Path.Combine(data.SignTempFolder, Path.GetFileName(file));
+                File.Copy(file, copy, true);
+                file = copy;
+            }
+            string sErr;
+            bool bRes = Sign(file, data, false, out sErr);
+            if (bRes && data.DNoSign2 != "True")
+                bRes = Sign(file, SecondSet(data), false, out sErr);
+            if (!bRes && data.NoSignWarning != "True")
+                MessageBox.Show("The file " + file + " was not signed : " + sErr, "Send To ERP", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return file;
+        }
+
+        /// <summary>
+        /// The second signature set (the fields ending in 2) in a CompanyData's first-set fields.
+        /// </summary>
+        private static CompanyData SecondSet(CompanyData data)
+        {
+            CompanyData second = new CompanyData();
+            second.SignType = data.SignType2;
+            second.DNoSign = data.DNoSign2;
+            second.SSName = data.SSName2;
+            second.SSServer = data.SSServer2;
+            second.SSPort = data.SSPort2;
+            second.DSCertificate = data.DSCertificate2;
+            second.DSName = data.DSName2;
+            second.DSPassword = data.DSPassword2;
+            second.DSLeft = data.DSLeft2;
+            second.DSTop = data.DSTop2;
+            second.DSWidth = data.DSWidth2;
+            second.DSHeight = data.DSHeight2;
+            second.DSPage = data.DSPage2;
+            second.DSReason = data.DSReason2;
+            second.DSLoc = data.DSLoc2;
+            second.DSInfo = data.DSInfo2;
+            second.DSBy = data.DSBy2;
+            second.DSDate = data.DSDate2;
+            second.DSDirect = data.DSDirect2;
+            second.DSVisible = data.DSVisible2;
+            second.DSType = data.DSType2;
+            second.DSPath = data.DSPath2;
+            return second;
         }
 
         private static bool IsPdf(string file)

@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
+using SendToERPExLib;
+using SendToERPManager.Tests;
+using Xunit;
+
+public class SignBeforeSendTests
+{
+    static CompanyData Company(string dir)
+    {
+        CompanyData data = new CompanyData("Acme", "01");
+        data.DNoSign = "False";
+        data.SignDef = "True";
+        data.SignType = "SPSDirect";
+        data.DSName = "signer1.example";
+        data.DSReason = "First";
+        data.SignType2 = "SPSDirect";
+        data.DSName2 = "signer2.example";
+        data.DSReason2 = "Second";
+        data.DSTop2 = "100";
+        return data;
+    }
+
+    [Fact]
+    public void SecondSetSignsAfterTheFirst()
+    {
+        X509Certificate2 cert1 = SignTestData.InStore("signer1");
+        X509Certificate2 cert2 = SignTestData.InStore("signer2");
+        string dir = SignTestData.NewDir();
+        string pdf = SignTestData.Pdf(dir);
+        CompanyData data = Company(dir);
+        data.DNoSign2 = "False";
+
+        Assert.Equal(pdf, SignUtility.SignBeforeSend(pdf, data, false));
+
+        List<SignedCms> signatures = SignTestData.Signatures(pdf);
+        Assert.Equal(2, signatures.Count);
+        Assert.Equal(cert1.Thumbprint, signatures[0].SignerInfos[0].Certificate.Thumbprint);
+        SignTestData.AssertSignedBy(signatures[1], cert2);
+        Assert.Contains("/Reason(Second)", File.ReadAllText(pdf));
+    }
+
+    [Fact]
+    public void SignTempSignsACopyAndLeavesTheOriginal()
+    {
+        X509Certificate2 cert1 = SignTestData.InStore("signer1");
+        string dir = SignTestData.NewDir();
+        string pdf = SignTestData.Pdf(dir);
+        byte[] original = File.ReadAllBytes(pdf);
+        CompanyData data = Company(dir);
+        data.SignTemp = "True";
+        data.SignTempFolder = Path.Combine(dir, "signtemp");
+
+        string signed = SignUtility.SignBeforeSend(pdf, data, false);
+
+        Assert.Equal(Path.Combine(data.SignTempFolder, "doc.pdf"), signed);
+        Assert.Equal(original, File.ReadAllBytes(pdf));
+        SignTestData.AssertSignedBy(Assert.Single(SignTestData.Signatures(signed)), cert1);
+    }
+
+    [Fact]
+    public void OnDemandSignsOnlyWhenTheBoxIsTicked()
+    {
+        SignTestData.InStore("signer1");
+        string dir = SignTestData.NewDir();
+        CompanyData data = Company(dir);
+        data.SignDef = "False";
+
+        string unticked = SignTestData.Pdf(dir, 1, "a.pdf");
+        SignUtility.SignBeforeSend(unticked, data, false);
+        Assert.Empty(SignTestData.Signatures(unticked));
+
+        string ticked = SignTestData.Pdf(dir, 1, "b.pdf");
+        SignUtility.SignBeforeSend(ticked, data, true);
+        Assert.Single(SignTestData.Signatures(ticked));
+    }
+
+    [Fact]
+    public void UnsignableFileGoesOnWithAWarningUnlessNoSignWarning()
+    {
+        string dir = SignTestData.NewDir();
+        string pdf = SignTestData.Pdf(dir);
+        byte[] original = File.ReadAllBytes(pdf);
+        CompanyData data = Company(dir);
+        data.DSName = "nobody.example";
+        foreach (string noWarning in new[] { "False", "True" })
+        {
+            data.NoSignWarning = noWarning;
+            List<string> seen = new List<string>();
+            string sent = null;
+            Ui.RunSta(() =>
+            {
+                using (new Autopilot(Ui.MessageBox(seen)))
+                    sent = SignUtility.SignBeforeSend(pdf, data, false);
+            });
+
+            Assert.Equal(pdf, sent);
+            Assert.Equal(original, File.ReadAllBytes(pdf));
+            Assert.Equal(noWarning == "True" ? new string[0] : new[] { "The file " + pdf + " was not signed : Certificate not found: nobody.example" }, seen);
+        }
+    }
+}
