@@ -256,7 +256,7 @@ namespace SendToERPExLib
         {
             sErr = "";
             string url = data.SSServer.Contains("://") ? data.SSServer : "http://" + data.SSServer;
-            url = url.TrimEnd('/') + ":" + data.SSPort + "/signature/signature.svc";
+            url = url.TrimEnd('/') + (data.SSPort.Length > 0 ? ":" + data.SSPort : "") + "/signature/signature.svc";
             byte[] image = File.Exists(data.DSPath) ? File.ReadAllBytes(data.DSPath) : null;
             PDFNet.ComsignSignService service = new PDFNet.ComsignSignService(url);
             PDFNet.SignResponse res = service.SignPDF_NOPIN(data.SSName, File.ReadAllBytes(file), ToInt(data.DSPage, 1),
