@@ -44,11 +44,12 @@ namespace IWshRuntimeLibrary
         }
 
         /// <summary>
-        /// Returns the shortcut at PathLink, loaded from the file when one is there already.
+        /// Returns the shortcut at PathLink, loaded from the file when one is there already. A
+        /// backslash is a folder separator, as it is for Windows Script Host.
         /// </summary>
         public object CreateShortcut(string PathLink)
         {
-            return new WshShortcut(PathLink);
+            return new WshShortcut(PathLink.Replace('\\', Path.DirectorySeparatorChar));
         }
     }
 
