@@ -9,7 +9,7 @@ using System.Text;
 
 namespace OutlookStandIn
 {
-    public class StandInApplication
+    public partial class StandInApplication
     {
         /// <summary>
         /// Item type 0 (olMailItem) gives a new mail; Outlook's other item kinds are not offered.
@@ -22,7 +22,7 @@ namespace OutlookStandIn
         }
     }
 
-    public class StandInMailItem
+    public partial class StandInMailItem
     {
         /// <summary>Outlook's OlBodyFormat value: 1 plain, 2 HTML, 3 rich text.</summary>
         public int BodyFormat { get; set; } = 1;
