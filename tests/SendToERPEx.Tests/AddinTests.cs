@@ -157,7 +157,7 @@ public class AddinTests
     {
         var outlook = new StandInApplication();
         var mail = AddinHost.Mail("Scans", "Dana Levi", "a.pdf", "b.txt");
-        string[] listed = null;
+        string[] listed = null, saved = null;
         string chosen = null;
         Click(outlook, ADXRibbons.msrOutlookExplorer, "Send2ERP (Attachments)", outlook.OpenExplorer(mail), f =>
         {
@@ -169,12 +169,13 @@ public class AddinTests
             }
             var list = (CheckedListBox)doc.Controls.Find("lvFiles", true).Single();
             listed = list.Items.Cast<string>().Select(Path.GetFileName).ToArray();
-            Assert.Equal(new[] { "a.pdf", "b.txt" }, Names(temp));
+            saved = Names(temp);
             list.SetItemChecked(1, true);
             ((Button)doc.Controls.Find("btnSelect", true).Single()).PerformClick();
             chosen = doc._Attachments;
         });
         Assert.Equal(new[] { "a.pdf", "b.txt" }, listed);
+        Assert.Equal(listed, saved);
         Assert.Equal("|" + Path.Combine(temp, "b.txt"), chosen);
         Assert.True(licenceOffered);
         Assert.Empty(Names(temp));
