@@ -10,7 +10,10 @@ using System.Windows.Forms;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 
+// Tests begin behind the licence check: they fill the form through FillForm, as LoadForm does.
 [assembly: InternalsVisibleTo("frmMain.Tests")]
+[assembly: InternalsVisibleTo("SignUtility.Tests")]
+[assembly: InternalsVisibleTo("SendToERPEx.Tests")]
 
 namespace SendToERPExLib
 {
@@ -75,6 +78,7 @@ namespace SendToERPExLib
 
         private static SerializableData config = null;
         private static CompanyData compData = null;
+        private static DateTime configTime = DateTime.MinValue;
 
         private List<string> files = new List<string>();
         private bool bOutlookFather = false;
@@ -152,13 +156,32 @@ namespace SendToERPExLib
             return folder;
         }
 
+        /// <summary>
+        /// The company the statics follow; read again when SendToERP.xml changed since.
+        /// </summary>
         private static CompanyData GetCompany()
         {
-            if (compData == null)
+            if (compData == null || ConfigFileTime() != configTime)
             {
-                ReadConfig();
+                try
+                {
+                    ReadConfig();
+                }
+                catch (Exception)
+                {
+                    // DeserializeFromXML has said why; the defaults serve until the file changes.
+                    config = new SerializableData();
+                    compData = new CompanyData();
+                    config.App.AddCompanyData(compData);
+                }
             }
             return compData;
+        }
+
+        private static DateTime ConfigFileTime()
+        {
+            string path = GetConfigFileName();
+            return File.Exists(path) ? File.GetLastWriteTimeUtc(path) : DateTime.MinValue;
         }
 
         /// <summary>
@@ -170,6 +193,7 @@ namespace SendToERPExLib
         {
             SerializableData data = new SerializableData();
             string path = GetConfigFileName();
+            configTime = ConfigFileTime();
             if (File.Exists(path))
             {
                 data = SerializableData.DeserializeFromXML(path);
