@@ -84,7 +84,7 @@ public class AddinTests
             form.LoadConfig();
             form.SetPath(new[] { paths });
             form.setOutlookFather(true);
-            Assert.True((bool)typeof(frmMain).GetMethod("FillForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
+            Assert.True(form.FillForm());
             ok = form.execute();
         });
         return ok;
