@@ -29,6 +29,7 @@ namespace SendToERPExLib
             this.txtDescription2 = new System.Windows.Forms.TextBox();
             this.btnSend = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
+            this.chkSign = new System.Windows.Forms.CheckBox();
             this.SuspendLayout();
             // 
             // lblFiles
@@ -147,6 +148,15 @@ namespace SendToERPExLib
             this.btnCancel.Text = "Cancel";
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
+            // chkSign
+            // 
+            this.chkSign.Location = new System.Drawing.Point(12, 312);
+            this.chkSign.Name = "chkSign";
+            this.chkSign.Size = new System.Drawing.Size(200, 24);
+            this.chkSign.TabIndex = 14;
+            this.chkSign.Text = "Sign";
+            this.chkSign.Visible = false;
+            // 
             // frmMain
             // 
             this.AcceptButton = this.btnSend;
@@ -168,6 +178,7 @@ namespace SendToERPExLib
             this.Controls.Add(this.txtDescription2);
             this.Controls.Add(this.btnSend);
             this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.chkSign);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -193,5 +204,6 @@ namespace SendToERPExLib
         private System.Windows.Forms.TextBox txtDescription2;
         private System.Windows.Forms.Button btnSend;
         private System.Windows.Forms.Button btnCancel;
+        private System.Windows.Forms.CheckBox chkSign;
     }
 }

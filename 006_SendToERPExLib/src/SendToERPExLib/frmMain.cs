@@ -362,6 +362,7 @@ namespace SendToERPExLib
                 }
                 bFilling = false;
                 SelectDefaultType();
+                chkSign.Visible = compData.DNoSign != "True" && compData.SignDef != "True";
 
                 if (compData.ReadXML == "True")
                 {
@@ -551,6 +552,7 @@ namespace SendToERPExLib
             compData = config.App.CompaniesData[cmbCompany.SelectedIndex];
             Write2Log("Company changed to " + compData.Name);
             SelectDefaultType();
+            chkSign.Visible = compData.DNoSign != "True" && compData.SignDef != "True";
         }
 
         private void cmbType_SelectedIndexChanged(object sender, EventArgs e)
@@ -602,8 +604,8 @@ namespace SendToERPExLib
         #region sending
 
         /// <summary>
-        /// Sends what the form holds: each file archived, handed to the ERP and to Smadar as the
-        /// company says. True when every file went through; a failure shows its reason once.
+        /// Sends what the form holds: each file signed, archived, handed to the ERP and to Smadar
+        /// as the company says. True when every file went through; a failure shows its reason once.
         /// </summary>
         public bool execute()
         {
@@ -631,7 +633,7 @@ namespace SendToERPExLib
                         throw new Exception("The file " + file + " not found");
                     }
                     Dictionary<string, string> fields = BuildFields(file, sTypeCode, sTypeName, sNumber, txtDescription.Text);
-                    string sDataFile = ArchiveFile(file, fields);
+                    string sDataFile = ArchiveFile(SignUtility.SignBeforeSend(file, compData, chkSign.Checked), fields);
                     fields[STR_FILENAME] = sDataFile;
                     if (compData.DBStoredProcedure == "True")
                     {
