@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -6,8 +7,13 @@ using Properties;
 using SendToERPManager.Tests;
 using Xunit;
 
-public class ConfigTestButtonTests
+public class ConfigTestButtonTests : IDisposable
 {
+    public void Dispose()
+    {
+        SignTestData.CleanStore();
+    }
+
     /// <summary>
     /// Each signature tab's test button signs the chosen PDF with the settings on screen; "without
     /// text" gives the image alone, as the saved setting would.

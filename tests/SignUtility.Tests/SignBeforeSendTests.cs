@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography.Pkcs;
@@ -6,8 +7,13 @@ using SendToERPExLib;
 using SendToERPManager.Tests;
 using Xunit;
 
-public class SignBeforeSendTests
+public class SignBeforeSendTests : IDisposable
 {
+    public void Dispose()
+    {
+        SignTestData.CleanStore();
+    }
+
     static CompanyData Company(string dir)
     {
         CompanyData data = new CompanyData("Acme", "01");

@@ -74,6 +74,16 @@ public static class SignTestData
         return cert;
     }
 
+    /// <summary>Takes the test certificates out of the store again.</summary>
+    public static void CleanStore()
+    {
+        X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+        store.Open(OpenFlags.ReadWrite);
+        foreach (string name in new[] { "signer1", "signer2" })
+            store.Remove(new X509Certificate2(Certificate(name).RawData));
+        store.Close();
+    }
+
     /// <summary>Each signature of the file: its CMS, checked against the byte ranges it covers.</summary>
     public static List<SignedCms> Signatures(string file)
     {
@@ -132,8 +142,13 @@ public static class SignTestData
     }
 }
 
-public class SignUtilityTests
+public class SignUtilityTests : IDisposable
 {
+    public void Dispose()
+    {
+        SignTestData.CleanStore();
+    }
+
     static CompanyData Direct(string certName, string image)
     {
         CompanyData data = new CompanyData();

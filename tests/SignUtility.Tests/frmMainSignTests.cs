@@ -6,8 +6,13 @@ using SendToERPExLib;
 using SendToERPManager.Tests;
 using Xunit;
 
-public class frmMainSignTests
+public class frmMainSignTests : IDisposable
 {
+    public void Dispose()
+    {
+        SignTestData.CleanStore();
+    }
+
     /// <summary>
     /// Behind the licence check (the form's own FillForm and execute, as LoadForm runs them): the
     /// user ticks Sign, the copy in SignTempFolder is signed and archived, the original stays.
