@@ -185,6 +185,8 @@ public class SignUtilityTests : IDisposable
         Assert.Contains("/Location(Haifa)", text);
         Assert.Contains("/ContactInfo(office@example.com)", text);
         Assert.Contains("/Name(Test Signer)", text);
+        // The image fills the left half of the field's own appearance (DSType 1: text beside it).
+        Assert.Contains("q 100 0 0 60 0 0 cm", text);
         // Visible on the last page, in the box measured from the page's top-left corner.
         PdfDocument doc = PdfReader.Open(pdf, PdfDocumentOpenMode.Import);
         PdfArray annots = doc.Pages[1].Elements.GetArray("/Annots");

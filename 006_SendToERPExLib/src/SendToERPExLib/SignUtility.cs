@@ -452,8 +452,9 @@ namespace SendToERPExLib
 
             public void DrawAppearance(XGraphics gfx, XRect rect)
             {
+                // The appearance is a form of the field's size: it is drawn from its own origin.
                 if (data != null)
-                    DrawSignBox(gfx, rect, data, signer);
+                    DrawSignBox(gfx, new XRect(0, 0, rect.Width, rect.Height), data, signer);
                 foreach (PdfObject obj in doc.Internals.GetAllObjects())
                 {
                     PdfDictionary sig = obj as PdfDictionary;
