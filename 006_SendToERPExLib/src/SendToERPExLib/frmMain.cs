@@ -10,7 +10,10 @@ using System.Windows.Forms;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 
+// Tests begin behind the licence check: they fill the form through FillForm, as LoadForm does.
 [assembly: InternalsVisibleTo("frmMain.Tests")]
+[assembly: InternalsVisibleTo("SignUtility.Tests")]
+[assembly: InternalsVisibleTo("SendToERPEx.Tests")]
 
 namespace SendToERPExLib
 {
@@ -160,7 +163,17 @@ namespace SendToERPExLib
         {
             if (compData == null || ConfigFileTime() != configTime)
             {
-                ReadConfig();
+                try
+                {
+                    ReadConfig();
+                }
+                catch (Exception)
+                {
+                    // DeserializeFromXML has said why; the defaults serve until the file changes.
+                    config = new SerializableData();
+                    compData = new CompanyData();
+                    config.App.AddCompanyData(compData);
+                }
             }
             return compData;
         }
