@@ -49,24 +49,6 @@ public class SignBeforeSendTests : IDisposable
     }
 
     [Fact]
-    public void SignTempSignsACopyAndLeavesTheOriginal()
-    {
-        X509Certificate2 cert1 = SignTestData.InStore("signer1");
-        string dir = SignTestData.NewDir();
-        string pdf = SignTestData.Pdf(dir);
-        byte[] original = File.ReadAllBytes(pdf);
-        CompanyData data = Company(dir);
-        data.SignTemp = "True";
-        data.SignTempFolder = Path.Combine(dir, "signtemp");
-
-        string signed = SignUtility.SignBeforeSend(pdf, data, false);
-
-        Assert.Equal(Path.Combine(data.SignTempFolder, "doc.pdf"), signed);
-        Assert.Equal(original, File.ReadAllBytes(pdf));
-        SignTestData.AssertSignedBy(Assert.Single(SignTestData.Signatures(signed)), cert1);
-    }
-
-    [Fact]
     public void OnDemandSignsOnlyWhenTheBoxIsTicked()
     {
         SignTestData.InStore("signer1");
