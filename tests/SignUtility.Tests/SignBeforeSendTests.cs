@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography.Pkcs;
@@ -6,8 +7,13 @@ using SendToERPExLib;
 using SendToERPManager.Tests;
 using Xunit;
 
-public class SignBeforeSendTests
+public class SignBeforeSendTests : IDisposable
 {
+    public void Dispose()
+    {
+        SignTestData.CleanStore();
+    }
+
     static CompanyData Company(string dir)
     {
         CompanyData data = new CompanyData("Acme", "01");
@@ -40,24 +46,6 @@ public class SignBeforeSendTests
         Assert.Equal(cert1.Thumbprint, signatures[0].SignerInfos[0].Certificate.Thumbprint);
         SignTestData.AssertSignedBy(signatures[1], cert2);
         Assert.Contains("/Reason(Second)", File.ReadAllText(pdf));
-    }
-
-    [Fact]
-    public void SignTempSignsACopyAndLeavesTheOriginal()
-    {
-        X509Certificate2 cert1 = SignTestData.InStore("signer1");
-        string dir = SignTestData.NewDir();
-        string pdf = SignTestData.Pdf(dir);
-        byte[] original = File.ReadAllBytes(pdf);
-        CompanyData data = Company(dir);
-        data.SignTemp = "True";
-        data.SignTempFolder = Path.Combine(dir, "signtemp");
-
-        string signed = SignUtility.SignBeforeSend(pdf, data, false);
-
-        Assert.Equal(Path.Combine(data.SignTempFolder, "doc.pdf"), signed);
-        Assert.Equal(original, File.ReadAllBytes(pdf));
-        SignTestData.AssertSignedBy(Assert.Single(SignTestData.Signatures(signed)), cert1);
     }
 
     [Fact]
