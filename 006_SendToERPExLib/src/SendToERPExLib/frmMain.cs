@@ -504,8 +504,8 @@ namespace SendToERPExLib
             else if (compData.Filter != "" && attachments.Count > 0)
             {
                 DocForm docForm = new DocForm(string.Join("|", files.ToArray()), compData.Filter, bWriteToFile);
-                docForm.ShowDialog();
-                string[] chosen = docForm._Attachments.Split(new char[] { '|' }, StringSplitOptions.None);
+                // Cancel leaves _Attachments as given, so only Select chooses attachments.
+                string[] chosen = docForm.ShowDialog() == DialogResult.OK ? docForm._Attachments.Split(new char[] { '|' }, StringSplitOptions.None) : new string[0];
                 attachments.Clear();
                 for (int i = 1; i < chosen.Length; i++)
                 {
