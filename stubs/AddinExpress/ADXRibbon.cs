@@ -12,7 +12,6 @@ namespace AddinExpress.MSO
     [Flags]
     public enum ADXRibbons
     {
-        msrNone = 0,
         msrExcelWorkbook = 0x1,
         msrWordDocument = 0x2,
         msrPowerPointPresentation = 0x4,
@@ -30,9 +29,7 @@ namespace AddinExpress.MSO
     /// <summary>The ribbon control Office passes to a callback; Context is the window it sits in.</summary>
     public interface IRibbonControl
     {
-        string Id { get; }
         object Context { get; }
-        string Tag { get; }
     }
 
     public delegate void ADXRibbonOnAction_EventHandler(object sender, IRibbonControl control, bool pressed);
@@ -79,20 +76,17 @@ namespace AddinExpress.MSO
         public void RaiseClick(object context)
         {
             if (OnClick != null)
-                OnClick(this, new RibbonControl(Id, context), false);
+                OnClick(this, new RibbonControl(context), false);
         }
 
         class RibbonControl : IRibbonControl
         {
-            public RibbonControl(string id, object context)
+            public RibbonControl(object context)
             {
-                Id = id;
                 Context = context;
             }
 
-            public string Id { get; }
             public object Context { get; }
-            public string Tag { get { return ""; } }
         }
     }
 }

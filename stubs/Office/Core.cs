@@ -9,19 +9,14 @@ namespace Microsoft.Office.Core
 {
     public enum MsoFileDialogType
     {
-        msoFileDialogOpen = 1,
-        msoFileDialogSaveAs = 2,
-        msoFileDialogFilePicker = 3,
-        msoFileDialogFolderPicker = 4
+        msoFileDialogSaveAs = 2
     }
 
     public enum MsoTriState
     {
         msoTrue = -1,
         msoFalse = 0,
-        msoCTrue = 1,
-        msoTriStateMixed = -2,
-        msoTriStateToggle = -3
+        msoTriStateMixed = -2
     }
 
     public interface FileDialogSelectedItems
@@ -42,10 +37,8 @@ namespace Microsoft.Office.Core
         readonly List<string> selected = new List<string>();
         readonly string initialName;
 
-        internal SaveAsFileDialog(MsoFileDialogType type, string initialName)
+        internal SaveAsFileDialog(string initialName)
         {
-            if (type != MsoFileDialogType.msoFileDialogSaveAs)
-                throw new ArgumentException("Only the Save As dialog is available", "type");
             this.initialName = initialName;
         }
 
@@ -83,7 +76,7 @@ namespace OfficeStandIn
     /// </summary>
     public class StandInDocument
     {
-        byte[] content;
+        readonly byte[] content;
 
         /// <summary>A new, never saved document with the given content.</summary>
         public StandInDocument(string untitledName, byte[] content)
@@ -104,13 +97,6 @@ namespace OfficeStandIn
         public string Name { get; private set; }
         public string FullName { get; private set; }
         public bool IsDirty { get; set; }
-
-        /// <summary>The user's edit: the document now differs from its file.</summary>
-        public void Edit(byte[] newContent)
-        {
-            content = newContent;
-            IsDirty = true;
-        }
 
         /// <summary>Writes the document to path; the open document becomes that file.</summary>
         public void SaveAs(object path)

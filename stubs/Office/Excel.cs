@@ -37,7 +37,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public FileDialog get_FileDialog(MsoFileDialogType fileDialogType)
         {
-            return new SaveAsFileDialog(fileDialogType, ActiveWorkbook == null ? "" : ActiveWorkbook.Name);
+            return new SaveAsFileDialog(ActiveWorkbook == null ? "" : ActiveWorkbook.Name);
         }
     }
 }

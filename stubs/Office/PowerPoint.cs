@@ -56,7 +56,7 @@ namespace Microsoft.Office.Interop.PowerPoint
 
         public FileDialog get_FileDialog(MsoFileDialogType Type)
         {
-            return new SaveAsFileDialog(Type, ActivePresentation == null ? "" : ActivePresentation.Name);
+            return new SaveAsFileDialog(ActivePresentation == null ? "" : ActivePresentation.Name);
         }
     }
 }

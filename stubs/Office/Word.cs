@@ -59,7 +59,7 @@ namespace Microsoft.Office.Interop.Word
 
         public FileDialog get_FileDialog(MsoFileDialogType FileDialogType)
         {
-            return new SaveAsFileDialog(FileDialogType, ActiveDocument == null ? "" : ActiveDocument.Name);
+            return new SaveAsFileDialog(ActiveDocument == null ? "" : ActiveDocument.Name);
         }
     }
 }
