@@ -4,7 +4,6 @@
 // asked path holding its target, description and hotkey. No type named File is defined, so code
 // that imports this namespace keeps System.IO.File.
 using System;
-using System.Collections.Generic;
 using System.IO;
 
 namespace IWshRuntimeLibrary
@@ -27,7 +26,6 @@ namespace IWshRuntimeLibrary
 
     public interface IWshShortcut
     {
-        string FullName { get; }
         string Description { get; set; }
         string TargetPath { get; set; }
         string Hotkey { get; set; }
@@ -44,8 +42,8 @@ namespace IWshRuntimeLibrary
         }
 
         /// <summary>
-        /// Returns the shortcut at PathLink, loaded from the file when one is there already. A
-        /// backslash is a folder separator, as it is for Windows Script Host.
+        /// A new shortcut to be saved at PathLink. A backslash is a folder separator, as it is for
+        /// Windows Script Host.
         /// </summary>
         public object CreateShortcut(string PathLink)
         {
@@ -59,9 +57,7 @@ namespace IWshRuntimeLibrary
         {
             string name = Convert.ToString(Index);
             Environment.SpecialFolder folder;
-            if (name == "AllUsersDesktop")
-                folder = Environment.SpecialFolder.CommonDesktopDirectory;
-            else if (!Enum.TryParse(name, true, out folder))
+            if (!Enum.TryParse(name, true, out folder))
                 return "";
             string path = Environment.GetFolderPath(folder);
             if (path == "" && folder == Environment.SpecialFolder.Desktop)
@@ -80,25 +76,6 @@ namespace IWshRuntimeLibrary
             Description = "";
             TargetPath = "";
             Hotkey = "";
-            if (System.IO.File.Exists(pathLink))
-            {
-                Dictionary<string, string> values = new Dictionary<string, string>();
-                foreach (string line in System.IO.File.ReadAllLines(pathLink))
-                {
-                    int eq = line.IndexOf('=');
-                    if (eq > 0)
-                        values[line.Substring(0, eq)] = line.Substring(eq + 1);
-                }
-                string value;
-                if (values.TryGetValue("TargetPath", out value)) TargetPath = value;
-                if (values.TryGetValue("Description", out value)) Description = value;
-                if (values.TryGetValue("Hotkey", out value)) Hotkey = value;
-            }
-        }
-
-        public string FullName
-        {
-            get { return fullName; }
         }
 
         public string Description { get; set; }
