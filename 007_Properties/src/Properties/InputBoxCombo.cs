@@ -15,13 +15,11 @@ namespace Properties
         public enum Buttons { OkCancel }
         public enum Type { ComboBox }
 
-        private static Language language = Language.English;
-
         public static string ResultValue = "";
 
+        /// <summary>English is the only language the picker has.</summary>
         public static void SetLanguage(Language lang)
         {
-            language = lang;
         }
 
         /// <summary>
