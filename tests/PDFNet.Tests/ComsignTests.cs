@@ -85,37 +85,16 @@ namespace PDFNet.Tests
             return input;
         }
 
-        // The CMS in the PDF's (last) signature field, checked against the bytes its ByteRange names.
-        static SignedCms SignatureOf(byte[] pdf)
-        {
-            string text = Encoding.GetEncoding("ISO-8859-1").GetString(pdf);
-            int at = text.LastIndexOf("/ByteRange", StringComparison.Ordinal);
-            Assert.True(at >= 0, "no signature field");
-            int open = text.IndexOf('[', at), close = text.IndexOf(']', open);
-            int[] r = text.Substring(open + 1, close - open - 1).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
-            Assert.Equal(pdf.Length, r[2] + r[3]);
-            byte[] signed = pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray();
-            string hex = text.Substring(r[1] + 1, r[2] - r[1] - 2).TrimEnd('0');
-            if (hex.Length % 2 == 1) hex += "0";
-            byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
-            var cms = new SignedCms(new ContentInfo(signed), true);
-            cms.Decode(der);
-            cms.CheckSignature(true);
-            return cms;
-        }
-
         [Fact]
         public void Comsign_conversion_writes_the_pdf_carrying_the_users_signature()
         {
             string output = Path.Combine(dir, "out.pdf");
             Assert.Equal("OK", RunPdfNet(new[] { "-in", InputPdf(), "-out", output }.Concat(Comsign(Pin)).ToArray()));
 
-            byte[] pdf = File.ReadAllBytes(output);
-            SignedCms cms = SignatureOf(pdf);
-            Assert.Equal(cert.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
+            SignedCms cms = PDFNetTests.AssertSignedBy(output, cert);
             Assert.Equal("2.16.840.1.101.3.4.2.1", cms.SignerInfos[0].DigestAlgorithm.Value); // SHA-256
             // The field sits in PriPdfConverter's box (200,0 70x70 from the top of page 1 of an A4 page).
-            Assert.Contains("/Rect[200 772 270 842]", Encoding.ASCII.GetString(pdf));
+            Assert.Contains("/Rect[200 772 270 842]", Encoding.ASCII.GetString(File.ReadAllBytes(output)));
         }
 
         [Fact]

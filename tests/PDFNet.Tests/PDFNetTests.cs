@@ -94,13 +94,14 @@ public class PDFNetTests : IDisposable
         return new Random().Next(0x10000000, 0x7FFFFFFF).ToString("X8");
     }
 
-    // The signature's byte ranges and CMS, checked against the certificate.
-    static void AssertSignedBy(string pdf, X509Certificate2 certificate)
+    // The signature's byte ranges (the whole file but the signature) and CMS, checked against the certificate.
+    internal static SignedCms AssertSignedBy(string pdf, X509Certificate2 certificate)
     {
         byte[] bytes = File.ReadAllBytes(pdf);
         string text = Encoding.GetEncoding(28591).GetString(bytes);
         int[] r = Regex.Match(text, @"/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]").Groups.Cast<Group>().Skip(1).Select(g => int.Parse(g.Value)).ToArray();
         Assert.Equal(4, r.Length);
+        Assert.Equal(bytes.Length, r[2] + r[3]);
         byte[] content = bytes.Skip(r[0]).Take(r[1]).Concat(bytes.Skip(r[2]).Take(r[3])).ToArray();
         string hex = text.Substring(r[0] + r[1] + 1, r[2] - r[0] - r[1] - 2);
         byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
@@ -110,6 +111,7 @@ public class PDFNetTests : IDisposable
         cms.Decode(der.Take(2 + lengthBytes + length).ToArray());
         cms.CheckSignature(new X509Certificate2Collection(certificate), true);
         Assert.Equal(certificate.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
+        return cms;
     }
 
     [Fact]
