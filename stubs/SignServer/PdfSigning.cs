@@ -23,9 +23,7 @@ namespace SignServer
         /// <summary>Detached CMS signature of data; digest is the name of the requested algorithm (SHA1, SHA256...).</summary>
         public static byte[] SignCms(X509Certificate2 cert, byte[] data, string digest)
         {
-            string d = (digest ?? "").ToUpperInvariant();
-            string oid = d.Contains("512") ? "2.16.840.1.101.3.4.2.3" : d.Contains("384") ? "2.16.840.1.101.3.4.2.2"
-                : d.Contains("256") || d.Length == 0 ? "2.16.840.1.101.3.4.2.1" : d.Contains("SHA1") ? "1.3.14.3.2.26" : null;
+            string oid = CryptoConfig.MapNameToOID(string.IsNullOrEmpty(digest) ? "SHA256" : digest);
             if (oid == null) throw new ArgumentException("Unknown digest " + digest);
             var cms = new SignedCms(new ContentInfo(data ?? new byte[0]), true);
             var signer = new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, cert)
