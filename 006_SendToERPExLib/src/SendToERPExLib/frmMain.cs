@@ -82,7 +82,6 @@ namespace SendToERPExLib
 
         private List<string> files = new List<string>();
         private bool bOutlookFather = false;
-        private bool bOfficeAddon = false;
         private bool bLoaded = false;
         private bool bFilling = false;
 
@@ -299,7 +298,6 @@ namespace SendToERPExLib
         /// </summary>
         public void setOfficeAddon(bool bAddon)
         {
-            bOfficeAddon = bAddon;
             this.TopMost = bAddon;
         }
 
