@@ -767,7 +767,6 @@ namespace SendToERPExLib
                 switch (rule)
                 {
                     case pjNameResolving.pjnrReplace:
-                        File.Delete(sTarget);
                         break;
                     case pjNameResolving.pjnrDiscard:
                         return null;
@@ -790,6 +789,7 @@ namespace SendToERPExLib
                         }
                         return sTarget;
                 }
+                // Replaced, or a prefixed/postfixed name already there is replaced in turn.
                 if (File.Exists(sTarget))
                 {
                     File.Delete(sTarget);
