@@ -137,8 +137,8 @@ namespace SendToERPExLib
         }
 
         /// <summary>
-        /// OutlookTempFldr with its fields filled (C:\Temp\SendToERP when empty, as frmConfig
-        /// shows it), created when missing.
+        /// OutlookTempFldr with its fields filled (CompanyData's default C:\Temp\SendToERP when
+        /// empty), created when missing.
         /// </summary>
         public static string getOutlookTempFolder()
         {
