@@ -12,8 +12,6 @@ namespace DebenuPDFLibraryDLL1016
     {
         private PdfDocument doc;
         private int selectedPage = 1;
-        private int origin;
-        private double renderScale = 1.0;
 
         /// <summary>
         /// The real class loads the named native DLL; this managed stand-in needs none.
@@ -75,19 +73,16 @@ namespace DebenuPDFLibraryDLL1016
             return 1;
         }
 
-        public int SelectedPage()
-        {
-            return selectedPage;
-        }
-
         public int CombineContentStreams()
         {
             return doc == null ? 0 : 1;
         }
 
+        /// <summary>
+        /// Nothing is drawn, so the drawing origin and the render scale change nothing.
+        /// </summary>
         public int SetOrigin(int newOrigin)
         {
-            origin = newOrigin;
             return 1;
         }
 
@@ -111,7 +106,6 @@ namespace DebenuPDFLibraryDLL1016
 
         public int SetRenderScale(double scale)
         {
-            renderScale = scale;
             return 1;
         }
 
