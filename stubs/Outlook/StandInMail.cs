@@ -30,7 +30,6 @@ namespace OutlookStandIn
         public string Body { get; set; } = "";
         public string Subject { get; set; } = "";
         public StandInRecipients Recipients { get; } = new StandInRecipients();
-        public bool Saved { get; private set; }
         public bool Sent { get; private set; }
 
         public static string OutboxFolder
@@ -44,9 +43,11 @@ namespace OutlookStandIn
             }
         }
 
+        /// <summary>
+        /// Outlook keeps the draft; the stand-in has no folders to keep it in.
+        /// </summary>
         public void Save()
         {
-            Saved = true;
         }
 
         /// <summary>
@@ -101,7 +102,6 @@ namespace OutlookStandIn
     public class StandInRecipient
     {
         public string Name { get; private set; }
-        public string Address { get { return Name; } }
 
         public StandInRecipient(string name)
         {
