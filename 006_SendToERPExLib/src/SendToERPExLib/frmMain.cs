@@ -82,7 +82,6 @@ namespace SendToERPExLib
 
         private List<string> files = new List<string>();
         private bool bOutlookFather = false;
-        private bool bOfficeAddon = false;
         private bool bLoaded = false;
         private bool bFilling = false;
 
@@ -138,8 +137,8 @@ namespace SendToERPExLib
         }
 
         /// <summary>
-        /// OutlookTempFldr with its fields filled (C:\Temp\SendToERP when empty, as frmConfig
-        /// shows it), created when missing.
+        /// OutlookTempFldr with its fields filled (CompanyData's default C:\Temp\SendToERP when
+        /// empty), created when missing.
         /// </summary>
         public static string getOutlookTempFolder()
         {
@@ -299,7 +298,6 @@ namespace SendToERPExLib
         /// </summary>
         public void setOfficeAddon(bool bAddon)
         {
-            bOfficeAddon = bAddon;
             this.TopMost = bAddon;
         }
 
@@ -769,7 +767,6 @@ namespace SendToERPExLib
                 switch (rule)
                 {
                     case pjNameResolving.pjnrReplace:
-                        File.Delete(sTarget);
                         break;
                     case pjNameResolving.pjnrDiscard:
                         return null;
@@ -792,6 +789,7 @@ namespace SendToERPExLib
                         }
                         return sTarget;
                 }
+                // Replaced, or a prefixed/postfixed name already there is replaced in turn.
                 if (File.Exists(sTarget))
                 {
                     File.Delete(sTarget);
