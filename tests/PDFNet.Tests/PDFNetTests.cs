@@ -10,6 +10,9 @@ using System.Text.RegularExpressions;
 using UglyToad.PdfPig;
 using Xunit;
 
+// Conversions share the process-wide working folder, the certificate store and libgdiplus.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class PDFNetTests : IDisposable
 {
     readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;

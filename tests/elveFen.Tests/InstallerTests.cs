@@ -8,6 +8,9 @@ using System.Windows.Forms;
 using elveFen;
 using Xunit;
 
+// libgdiplus measures text through pango, which is not safe on two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class InstallerTests
 {
     static KeyValueConfigurationCollection Install(string dir, string allUsr)
