@@ -72,6 +72,24 @@ namespace SendToERPManager.Tests
         }
 
         [Fact]
+        public void PickingTheEarlierCompanyAfterLoadKeepsItsSettings()
+        {
+            Screen.WriteConfig(new CompanyData("Acme", "01") { DBServer = "acme.local" });
+            Ui.RunSta(() =>
+            {
+                frmConfig f = Screen.Open("Acme");
+                // Load shows the user's company, "default".
+                using (new Autopilot(Ui.MessageBox(new List<string>())))
+                {
+                    Ui.Click(C<Button>(f, "btnLoad"));
+                }
+                C<ComboBox>(f, "cmbCompany").SelectedItem = "Acme";
+                Assert.Equal("acme.local", C<TextBox>(f, "txtServerName").Text);
+                f.Dispose();
+            });
+        }
+
+        [Fact]
         public void EditingACompanyRenamesItAndItsUsersFollow()
         {
             SerializableData data = new SerializableData();

@@ -120,6 +120,18 @@ namespace SendToERPManager.Tests
         }
 
         [Fact]
+        public void TestRunSplitsTheCommandLineIntoProgramAndArguments()
+        {
+            string made = Path.Combine(Screen.NewTempFolder(), "made");
+            Assert.Empty(Click("btnTestRunExt", f =>
+            {
+                C<TextBox>(f, "txtCmdLine").Text = "mkdir " + made;
+                C<CheckBox>(f, "chkWait").Checked = true;
+            }));
+            Assert.True(Directory.Exists(made));
+        }
+
+        [Fact]
         public void CheckListsTheHanaSchemasProceduresThroughTheDriverForTheProcessBitness()
         {
             List<string> messages = Click("cmdCheck", f =>

@@ -78,9 +78,18 @@ namespace SendToERPManager.Tests
             string values = Path.Combine(registry, "Users", "s-1-5-21-1000", "software", "microsoft", "office", "outlook", "addins", "sendtoerpex.addinmodule", "values.xml");
             Assert.Contains("NORMAL", File.ReadAllText(values));
             Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(registry, "Users", "s-1-5-18")));
-            // u keeps the keys (it removes nothing) and ends as well.
+        }
+
+        [Fact]
+        public void URemovesTheAddinKeyFromEveryUserHiveIWroteItTo()
+        {
+            Directory.CreateDirectory(Path.Combine(registry, "Users", "S-1-5-21-1000"));
+            Directory.CreateDirectory(Path.Combine(registry, "Users", "s-1-5-21-1000"));
+            string addins = Path.Combine(registry, "Users", "s-1-5-21-1000", "software", "microsoft", "office", "outlook", "addins");
+            Assert.Equal(0, Start("i"));
+            Assert.True(Directory.Exists(Path.Combine(addins, "sendtoerpex.addinmodule")));
             Assert.Equal(0, Start("u"));
-            Assert.True(File.Exists(values));
+            Assert.Empty(Directory.GetFileSystemEntries(addins));
         }
 
         [Fact]

@@ -960,7 +960,7 @@ namespace SendToERPExLib
         /// <summary>
         /// A command line is the program (quoted when it holds spaces) followed by its arguments.
         /// </summary>
-        private static ProcessStartInfo BuildStartInfo(string sCmd, bool bInvisible)
+        public static ProcessStartInfo BuildStartInfo(string sCmd, bool bInvisible)
         {
             sCmd = sCmd.Trim();
             string sProgram = sCmd;

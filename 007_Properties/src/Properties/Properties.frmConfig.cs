@@ -688,11 +688,12 @@ namespace Properties
         {
             // This mirrors the production launch options so that the test run behaves the same
             // way. UseShellExecute false is required for output redirection, and the command line
-            // text is used as the file name with no arguments.
+            // is split into program and arguments as frmMain splits it for the send.
+            ProcessStartInfo split = frmMain.BuildStartInfo(sFileName, this.chkRun.Checked);
             ProcessStartInfo info = new ProcessStartInfo {
                 CreateNoWindow = this.chkRun.Checked,
                 UseShellExecute = false,
-                FileName = sFileName
+                FileName = split.FileName
             };
             if (this.chkReturnValue.Checked)
             {
@@ -706,7 +707,7 @@ namespace Properties
             {
                 info.WindowStyle = ProcessWindowStyle.Normal;
             }
-            info.Arguments = "";
+            info.Arguments = split.Arguments;
             try
             {
                 using (Process process = Process.Start(info))

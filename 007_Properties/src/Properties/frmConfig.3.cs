@@ -414,7 +414,7 @@ namespace Properties
                 connBuilder.DataSource = strDataSource;
                 // Windows authentication uses SSPI and sends no user name or password. Any other
                 // choice sends the SQL login typed in the form.
-                if (cmbAuth.SelectedItem == "Windows")
+                if (cmbSmadarAuth.SelectedItem == "Windows")
                     connBuilder["Integrated Security"] = "SSPI";
                 else
                 {
@@ -491,7 +491,7 @@ namespace Properties
                 OleDbConnectionStringBuilder connBuilder = new OleDbConnectionStringBuilder();
                 connBuilder.Provider = "SQLOLEDB";
                 connBuilder.DataSource = strDataSource;
-                if (cmbAuth.SelectedItem == "Windows")
+                if (cmbSmadarAuth.SelectedItem == "Windows")
                     connBuilder["Integrated Security"] = "SSPI";
                 else
                 {

@@ -79,6 +79,7 @@ namespace Properties
                 sCompany = "default";
             LoadConfigByProfile(sCompany);
             cmbCompany.Text = compSec != null ? compSec.Name : sCompany;
+            sCurrentCompany = cmbCompany.Text;
             bManual = true;
         }
 
@@ -122,10 +123,11 @@ namespace Properties
             app.NoType = bNoType;
             app.SecDescMandatory = bSecDescMandatory;
 
-            // frmDefaults keeps the document type defaults in the configuration file itself, so
-            // the ones written there are kept.
+            // frmDefaults keeps the document type defaults in the standard configuration file, so
+            // when that file is saved the ones written there are kept; another file keeps its own.
             string sDefaultsPath = frmMain.GetConfigFileName();
-            if (File.Exists(sDefaultsPath) && !IsOldConfig(sDefaultsPath))
+            if (File.Exists(sDefaultsPath) && !IsOldConfig(sDefaultsPath)
+                && (sConfigPath == "" || string.Equals(Path.GetFullPath(sConfigPath), Path.GetFullPath(sDefaultsPath), StringComparison.OrdinalIgnoreCase)))
             {
                 app.DocTypesDefaults = SerializableData.DeserializeFromXML(sDefaultsPath).App.DocTypesDefaults;
             }

@@ -692,7 +692,7 @@ namespace Properties
         {
             // Shared application data is written into config once, before the loop. Each
             // SaveDeltaConfig then adds one company's options on top of it.
-            SaveApp("");
+            SaveApp(sConfigPath);
             for(int i=0; i <cmbCompany.Items.Count; i++){
                 string sCompany = cmbCompany.GetItemText(cmbCompany.Items[i]);
 
@@ -711,7 +711,7 @@ namespace Properties
             if (cmbCompany.Text=="") sCompany = "default";
             else sCompany = cmbCompany.Text;
 
-            this.SaveApp("");
+            this.SaveApp(sConfigPath);
             // An empty path means "use the standard location", which frmMain.GetConfigFileName
             // supplies.
             if (sConfigPath == "")

@@ -33,9 +33,29 @@ namespace SendToERPManager
             return (is64 == "x64");
         }
 
+        //Remove COM CU part for all users: the add-in key from each user hive WriteToCUForAll writes it to.
         public static bool RemoveForAllUsers()
         {
-            return true;
+            bool bRemoved = true;
+            RegistryKey root = Registry.Users;
+            string[] keyNames = root.GetSubKeyNames();
+            foreach (string keyName in keyNames)
+            {
+                if (keyName.Contains("S-1-5-21") && !keyName.Contains("Classes"))
+                {
+                    try
+                    {
+                        RegistryKey user = root.OpenSubKey(keyName, true);
+                        user.DeleteSubKeyTree(@"Software\Microsoft\Office\Outlook\Addins\SendToERPEx.AddinModule", false);
+                    }
+                    catch (Exception ex)
+                    {
+                        SendToERPExLib.Global.Write2Log("RemoveForAllUsers failed for " + keyName + " : " + ex.Message);
+                        bRemoved = false;
+                    }
+                }
+            }
+            return bRemoved;
         }
 
         //Write COM CU part for all users. It might not include the current user so you also need to write for the current user.
