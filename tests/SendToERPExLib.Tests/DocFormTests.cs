@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DebenuPDFLibraryDLL1016;
+using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using SendToERPExLib;
 using Xunit;
@@ -29,7 +30,7 @@ public class DocFormTests : IDisposable
         using (var doc = new PdfDocument())
         {
             for (int i = 0; i < 3; i++)
-                doc.AddPage();
+                doc.AddPage().Width = XUnit.FromPoint(300 + 100 * i);
             doc.Save(pdf);
         }
     }
@@ -153,5 +154,40 @@ public class DocFormTests : IDisposable
         typeof(ToolStripTextBox).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
             .Invoke(page, new object[] { new KeyEventArgs(Keys.Return) });
         Assert.Equal(2, form.GetCurPageNo());
+    }
+
+    [Fact]
+    public void Pdf_PageShownInItsOwnFrame()
+    {
+        form = new DocForm(pdf, false);
+        form.Show();
+        Select(pdf);
+        Assert.Equal(1, Ctl<PDFLibrary>("QP").LoadFromFile(pdf, ""));
+        Ui.SetField(form, "_PageCount", 3);
+
+        Ctl<ToolStripButton>("tsbNext").PerformClick();
+        Assert.Equal(400, Ctl<PictureBox>("pbDoc").Width);
+    }
+
+    [Fact]
+    public void Pdf_AfterImage_PaintsWithoutTheDisposedImage()
+    {
+        form = new DocForm(string.Join("|", png, pdf), false);
+        form.Show();
+        Select(png);
+        Select(pdf);
+
+        var pb = Ctl<PictureBox>("pbDoc");
+        using (var shot = new Bitmap(pb.Width, pb.Height))
+            pb.DrawToBitmap(shot, pb.ClientRectangle);
+    }
+
+    [Fact]
+    public void PageBox_KeepsItsDesignedWidth()
+    {
+        form = new DocForm(pdf, false);
+        form.Show();
+        Select(pdf);
+        Assert.Equal(148, Ctl<ToolStripTextBox>("tstbPage").Width);
     }
 }

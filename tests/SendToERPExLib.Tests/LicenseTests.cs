@@ -164,4 +164,33 @@ public class LicenseTests : IDisposable
         Assert.Empty(texts);
         Assert.Empty(Directory.GetFiles(outbox));
     }
+
+    [Fact]
+    public void SendLicenseByEmail_DetailsShowTheirCaptions()
+    {
+        form.Show();
+        Label[] labels = null;
+        Ui.Run(() => Ctl<Button>("btnSend").PerformClick(), f =>
+        {
+            labels = f.Controls.OfType<Label>().ToArray();
+            Ui.Control<Button>(f, "btnCancel").PerformClick();
+        });
+        Assert.Equal(4, labels.Length);
+        Assert.All(labels, l => Assert.True(l.Height >= TextRenderer.MeasureText(l.Text, l.Font).Height));
+    }
+
+    [Fact]
+    public void Close_BlockedAnsweredOk_KeepsFormOpen()
+    {
+        bool closed = false, closedOnOk = true;
+        form.FormClosed += (s, e) => closed = true;
+        var texts = Ui.Run(() => form.ShowDialog(), f => f.BeginInvoke(new Action(() =>
+        {
+            Ui.Control<Button>(f, "btnCancel").PerformClick();
+            closedOnOk = closed;
+            f.Close();
+        })));
+        Assert.Single(texts);
+        Assert.False(closedOnOk);
+    }
 }

@@ -135,6 +135,7 @@ namespace SendToERPExLib
             // 
             // tstbPage
             // 
+            this.tstbPage.AutoSize = false;
             this.tstbPage.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.tstbPage.Name = "tstbPage";
             this.tstbPage.Size = new System.Drawing.Size(148, 41);

@@ -232,8 +232,8 @@ namespace SendToERPExLib
 				else if (0 == PageNo)
 					PageNo = 1;
 
-				// PageNo stays 1-based for RenderPageToDC. Only the selection call gets PageNo-1.
-				QP.SelectPage(PageNo-1);
+				// PageNo is 1-based for SelectPage and RenderPageToDC alike.
+				QP.SelectPage(PageNo);
 				QP.CombineContentStreams();
 				QP.SetOrigin(1);
 
@@ -552,6 +552,7 @@ namespace SendToERPExLib
 		private void lvFiles_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Releases the previous image before a new selection replaces it.
+			pbDoc.Image = null;
 			if (bmp != null)
 				bmp.Dispose();
 

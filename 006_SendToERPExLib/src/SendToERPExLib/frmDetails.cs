@@ -40,7 +40,7 @@ namespace SendToERPExLib
             Label label = new Label();
             label.Text = caption;
             label.Location = new System.Drawing.Point(12, top + 3);
-            label.Size = new System.Drawing.Size(80, 13);
+            label.AutoSize = true;
             TextBox box = new TextBox();
             box.Location = new System.Drawing.Point(96, top);
             box.Size = new System.Drawing.Size(200, 20);

@@ -611,9 +611,8 @@ namespace SendToERPExLib
         }
 
         /// <summary>
-        /// The designer gives btnCancel a DialogResult of Cancel, and Button sets that on the form
-        /// before this handler runs. Setting None here is what keeps a modal dialog open. Returning
-        /// without changes lets it close with Cancel.
+        /// btnCancel carries no DialogResult (Mono would close a modal dialog on it before this
+        /// handler runs): the handler sets Cancel to close, and leaves None to keep it open.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
@@ -679,8 +678,8 @@ namespace SendToERPExLib
                 }
                 else
                 {
-                    // With a usable key the dialog closes with the Cancel result set by the
-                    // button.
+                    // With a usable key the dialog closes with Cancel.
+                    DialogResult = DialogResult.Cancel;
                     return;
 
                 }
@@ -910,7 +909,6 @@ namespace SendToERPExLib
             // 
             // btnCancel
             // 
-            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Location = new System.Drawing.Point(176, 163);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
