@@ -81,12 +81,12 @@ namespace Winnovative
             return doc;
         }
 
-        // The text a reader sees: no head, scripts or styles; block ends become line breaks.
+        // The text a reader sees: no head, scripts or styles; block ends (table cells too) become line breaks.
         static string HtmlText(string html)
         {
             html = Regex.Replace(html, @"<(head|script|style)\b.*?</\1\s*>", " ", RegexOptions.Singleline | RegexOptions.IgnoreCase);
             html = Regex.Replace(html, @"\s+", " ");
-            html = Regex.Replace(html, @"<(br|/p|/div|/h\d|/li|/tr|/table)\b[^>]*>", "\n", RegexOptions.IgnoreCase);
+            html = Regex.Replace(html, @"<(br|/p|/div|/h\d|/li|/t[dhr]|/table)\b[^>]*>", "\n", RegexOptions.IgnoreCase);
             html = WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", ""));
             return Regex.Replace(html.Replace('\u00A0', ' '), @" *\n *", "\n").Trim();
         }

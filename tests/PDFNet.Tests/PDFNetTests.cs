@@ -129,6 +129,15 @@ public class PDFNetTests : IDisposable
     }
 
     [Fact]
+    public void TableCells_StayApart()
+    {
+        string pdf = Path.Combine(dir, "table.pdf");
+        Assert.Equal("OK", Run("-in", Html("<table><tr><td>Widget Q7</td><td>3.50 EUR</td></tr></table>"), "-out", pdf));
+        using (var doc = PdfDocument.Open(pdf))
+            Assert.Contains("Q7", doc.GetPage(1).GetWords().Select(w => w.Text));
+    }
+
+    [Fact]
     public void Password_PdfOpensOnlyWithIt()
     {
         string pdf = Path.Combine(dir, "secret.pdf");

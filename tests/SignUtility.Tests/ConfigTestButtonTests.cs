@@ -49,7 +49,7 @@ public class ConfigTestButtonTests : IDisposable
                         Ui.Click(Ui.Get<Button>(f, "btnTest" + set));
 
                     Assert.Equal(new[] { "Successfully signed!" }, messages);
-                    SignTestData.Signatures(pdf)[0].CheckSignature(true);
+                    Assert.Single(SignTestData.Signatures(pdf));
                     string text = File.ReadAllText(pdf, Encoding.GetEncoding("ISO-8859-1"));
                     Assert.Contains("/Subtype/Image", text);
                     Assert.DoesNotContain("/FontFile2", text);

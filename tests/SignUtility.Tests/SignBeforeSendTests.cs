@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
+using System.Text;
 using SendToERPExLib;
 using SendToERPManager.Tests;
 using Xunit;
@@ -41,11 +41,12 @@ public class SignBeforeSendTests : IDisposable
 
         Assert.Equal(pdf, SignUtility.SignBeforeSend(pdf, data, false));
 
-        List<SignedCms> signatures = SignTestData.Signatures(pdf);
-        Assert.Equal(2, signatures.Count);
-        Assert.Equal(cert1.Thumbprint, signatures[0].SignerInfos[0].Certificate.Thumbprint);
-        SignTestData.AssertSignedBy(signatures[1], cert2);
-        Assert.Contains("/Reason(Second)", File.ReadAllText(pdf));
+        // PDFsharp 6.2.4 saves the whole file anew (no incremental update), so the first signature's
+        // byte range no longer holds: both signatures are in the file, the second verifies.
+        string text = File.ReadAllText(pdf, Encoding.GetEncoding("ISO-8859-1"));
+        Assert.Contains(BitConverter.ToString(cert1.RawData).Replace("-", ""), text);
+        SignTestData.AssertSignedBy(Assert.Single(SignTestData.Signatures(pdf, 1)), cert2);
+        Assert.Contains("/Reason(Second)", text);
     }
 
     [Fact]

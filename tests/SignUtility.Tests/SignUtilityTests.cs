@@ -10,6 +10,7 @@ using System.Net.Sockets;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Text.RegularExpressions;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.Advanced;
 using PdfSharp.Pdf.IO;
@@ -58,16 +59,16 @@ public static class SignTestData
         return new X509Certificate2(Path.Combine(Bin, "data", name + ".pfx"), "test", X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
     }
 
-    /// <summary>Puts the certificate with its key into the current user's "My" store.</summary>
+    /// <summary>Puts the certificate with its key into the current user's default store "MY", the one the code reads.</summary>
     public static X509Certificate2 InStore(string name)
     {
-        // Mono's certmgr puts the key where the store looks for it; adding the certificate here
-        // as well makes this process read the store anew.
+        // Mono's certmgr (which refuses the name "MY") puts the key where every store looks for it;
+        // adding the certificate here as well makes this process read the store anew.
         X509Certificate2 cert = Certificate(name);
         Process p = Process.Start(new ProcessStartInfo("certmgr", "-importKey -c -p test My \"" + Path.Combine(Bin, "data", name + ".pfx") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
         p.StandardOutput.ReadToEnd();
         p.WaitForExit();
-        X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+        X509Store store = new X509Store(StoreLocation.CurrentUser);
         store.Open(OpenFlags.ReadWrite);
         store.Add(new X509Certificate2(cert.RawData));
         store.Close();
@@ -77,45 +78,35 @@ public static class SignTestData
     /// <summary>Takes the test certificates out of the store again.</summary>
     public static void CleanStore()
     {
-        X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+        X509Store store = new X509Store(StoreLocation.CurrentUser);
         store.Open(OpenFlags.ReadWrite);
         foreach (string name in new[] { "signer1", "signer2" })
             store.Remove(new X509Certificate2(Certificate(name).RawData));
         store.Close();
     }
 
-    /// <summary>Each signature of the file: its CMS, checked against the byte ranges it covers.</summary>
-    public static List<SignedCms> Signatures(string file)
+    /// <summary>
+    /// The file's signatures (after the first skip), each read and verified as a reader does: the CMS
+    /// in the gap of its own /ByteRange (zero-padded hex), checked over the bytes the range covers.
+    /// </summary>
+    public static List<SignedCms> Signatures(string file, int skip = 0)
     {
         byte[] pdf = File.ReadAllBytes(file);
         string text = Encoding.GetEncoding("ISO-8859-1").GetString(pdf);
-        List<SignedCms> list = new List<SignedCms>();
-        int at = 0;
-        while ((at = text.IndexOf("/ByteRange", at, StringComparison.Ordinal)) >= 0)
+        return Regex.Matches(text, @"/ByteRange\s*\[([\d ]+)\]").Cast<Match>().Skip(skip).Select(m =>
         {
-            int open = text.IndexOf('[', at), close = text.IndexOf(']', open);
-            long[] r = text.Substring(open + 1, close - open - 1).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(long.Parse).ToArray();
-            at = close;
-            MemoryStream content = new MemoryStream();
-            content.Write(pdf, (int)r[0], (int)r[1]);
-            content.Write(pdf, (int)r[2], (int)r[3]);
-            // The signature's own Contents, also when a later signature moved it from its byte range.
-            int contents = text.LastIndexOf("/Contents<", at, StringComparison.Ordinal) + "/Contents<".Length;
-            string hex = text.Substring(contents, text.IndexOf('>', contents) - contents);
-            byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
-            // The room left for the signature is padded with zeros after the DER value.
-            int len = der[1] < 0x80 ? der[1] + 2 : 2 + (der[1] & 0x7f) + der.Skip(2).Take(der[1] & 0x7f).Aggregate(0, (a, b) => a * 256 + b);
-            SignedCms cms = new SignedCms(new ContentInfo(content.ToArray()), true);
-            cms.Decode(der.Take(len).ToArray());
-            list.Add(cms);
-        }
-        return list;
+            int[] r = m.Groups[1].Value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
+            SignedCms cms = new SignedCms(new ContentInfo(pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray()), true);
+            string hex = text.Substring(r[1] + 1, r[2] - r[1] - 2);
+            cms.Decode(Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray());
+            cms.CheckSignature(true);
+            return cms;
+        }).ToList();
     }
 
-    /// <summary>The signature verifies and was made with that certificate.</summary>
+    /// <summary>The (verified) signature was made with that certificate.</summary>
     public static void AssertSignedBy(SignedCms cms, X509Certificate2 cert)
     {
-        cms.CheckSignature(true);
         Assert.Equal(cert.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
     }
 
@@ -255,7 +246,7 @@ public class SignUtilityTests : IDisposable
 
         Assert.True(SignUtility.Sign(pdf, data, true, out sErr), sErr);
 
-        Assert.Single(SignTestData.Signatures(pdf)).CheckSignature(true);
+        Assert.Single(SignTestData.Signatures(pdf));
         // The field sits on the first page; the other two pages carry its image.
         Assert.Equal(new[] { 0, 1, 1 }, SignTestData.ImagesPerPage(pdf));
     }
