@@ -764,6 +764,7 @@ namespace SendToERPEx
                         // The catch below then ends the click without a message.
                         FileDetails.Show();
                         ExcelApp.ActiveWorkbook.SaveAs(FileDetails.SelectedItems.Item(1));
+                        DocFullName = ExcelApp.ActiveWorkbook.FullName;
                         break;
                     case DialogResult.No:
                         // Name equals FullName only for a workbook that has never been saved. That
@@ -811,6 +812,7 @@ namespace SendToERPEx
                             FileDetails = WordApp.get_FileDialog(Microsoft.Office.Core.MsoFileDialogType.msoFileDialogSaveAs);
                             FileDetails.Show();
                             WordApp.ActiveDocument.SaveAs2(FileDetails.SelectedItems.Item(1));
+                            DocFullName = WordApp.ActiveDocument.FullName;
                             break;
                         case DialogResult.No:
                             if (DocFullName == DocName)
@@ -864,6 +866,7 @@ namespace SendToERPEx
                             FileDetails = PowerPointApp.get_FileDialog(Microsoft.Office.Core.MsoFileDialogType.msoFileDialogSaveAs);
                             FileDetails.Show();
                             PowerPointApp.ActivePresentation.SaveAs(FileDetails.SelectedItems.Item(1), Microsoft.Office.Interop.PowerPoint.PpSaveAsFileType.ppSaveAsPresentation, Microsoft.Office.Core.MsoTriState.msoTrue);
+                            DocFullName = PowerPointApp.ActivePresentation.FullName;
                             break;
                         case DialogResult.No:
                             if (DocFullName == DocName)

@@ -203,10 +203,13 @@ public class AddinTests
     }
 
     [Theory]
-    [InlineData("excel", "Book1.doc")]
-    [InlineData("word", "Document1.doc")]
-    [InlineData("powerpoint", "Presentation1.doc")]
-    public void SendToErp_Office_UnsavedDocumentCopiedToTempOpensFrmMain(string app, string copy)
+    [InlineData("excel", "Book1.doc", "No")]
+    [InlineData("word", "Document1.doc", "No")]
+    [InlineData("powerpoint", "Presentation1.doc", "No")]
+    [InlineData("excel", "Book1.xlsx", "Yes")]
+    [InlineData("word", "Document1.docx", "Yes")]
+    [InlineData("powerpoint", "Presentation1.pptx", "Yes")]
+    public void SendToErp_Office_UnsavedDocumentSavedAsOrCopiedToTempOpensFrmMain(string app, string copy, string answer)
     {
         byte[] content = Encoding.UTF8.GetBytes("document");
         object host;
@@ -228,12 +231,23 @@ public class AddinTests
             host = pp; ribbon = ADXRibbons.msrPowerPointPresentation; fullName = () => pp.ActivePresentation.FullName;
         }
 
-        var messages = Click(host, ribbon, "Send To ERP", null, null, text => "No");
-        string saved = Path.Combine(temp, copy);
-        Assert.Equal("Do you want to save the changes to " + copy.Replace(".doc", ""), messages.First());
+        string saved = Path.Combine(answer == "Yes" ? root : temp, copy);
+        Directory.CreateDirectory(root);
+        var messages = Click(host, ribbon, "Send To ERP", null, f =>
+        {
+            if (f.GetType().Name != "DialogForm")
+                Dialogs(f);
+            else
+            {
+                // Mono's Save As dialog: the file name box, then Save.
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = saved;
+                ((Button)f.AcceptButton).PerformClick();
+            }
+        }, text => answer);
+        Assert.Equal("Do you want to save the changes to " + Path.GetFileNameWithoutExtension(copy), messages.First());
         Assert.Equal(content, File.ReadAllBytes(saved));
         // Excel writes a copy; Word and PowerPoint move the open document to the temp path.
-        Assert.Equal(app == "excel" ? "Book1" : saved, fullName());
+        Assert.Equal(app == "excel" && answer == "No" ? "Book1" : saved, fullName());
         Assert.Equal(new[] { saved }, Files(opened));
         Assert.True(opened.TopMost);
         Assert.True(licenceOffered);

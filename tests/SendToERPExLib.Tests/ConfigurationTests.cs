@@ -38,7 +38,7 @@ public class ConfigurationTests
     }
 
     [Fact]
-    public void LegacyFile_ReadAndUpgraded()
+    public void LegacyFile_ReadAndUpgradedForEveryReader()
     {
         var old = new SerializableOldData();
         old.OldApp.Users = "ann,A1|bob,B2";
@@ -52,10 +52,9 @@ public class ConfigurationTests
         var back = SerializableOldData.DeserializeFromXML(path);
         Assert.Equal("B2", back.GetERPUser("bob"));
 
-        var data = new SerializableData();
-        foreach (OldCompanyData oc in back.OldCompaniesData)
-            data.App.AddCompanyData(new CompanyData(oc));
-        data.App.UpgradeApp(back.OldApp);
+        // As frmMain, frmLicense and frmDefaults read it.
+        SerializableData data = null;
+        Ui.Run(() => data = SerializableData.DeserializeFromXML(path));
 
         CompanyData company = data.App.GetCompanyDataByName("Acme");
         Assert.Equal("02", company.Code);

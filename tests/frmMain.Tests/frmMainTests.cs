@@ -346,7 +346,7 @@ public class frmMainTests
     public void ReadXML_ProgramRunFirstThenNumberAndDescriptionFromTheXml()
     {
         string index = Path.Combine(root, "index.xml");
-        File.WriteAllText(index, "<?xml version=\"1.0\" encoding=\"utf-8\"?><product><Document name=\"Scanned invoice\"><Barcodes count=\"1\"><Barcode page=\"1\" value=\"AB-1234\" /></Barcodes></Document></product>");
+        Assert.True(XMLUtility.GenerateXML(index, "", "AB-1234", "Scanned invoice"));
         string script = Path.Combine(root, "scanner.sh");
         File.WriteAllText(script, "sleep 1\ncp \"" + index + "\" \"$1\"\n");
         Config(c =>
@@ -374,16 +374,16 @@ public class frmMainTests
     [Theory]
     [InlineData("True", "D1001")]
     [InlineData("False", "1001")]
-    public void Smadar_FileAndIndexXmlInRootPath(string fullDocNum, string barcode)
+    public void Smadar_EachFileAndItsOwnIndexXmlInRootPath(string fullDocNum, string barcode)
     {
         string smadar = Path.Combine(root, "smadar");
-        Config(c => { c.Smadar = "True"; c.SmadRootPath = smadar; c.FullDocNum = fullDocNum; });
+        Config(c => { Archive(c, Path.Combine(root, "archive"), "{DocumentNumber}"); c.Smadar = "True"; c.SmadRootPath = smadar; c.FullDocNum = fullDocNum; });
         bool ok = false;
-        Ui.Run(() => ok = Send(new[] { NewFile("scan.pdf") }));
+        Ui.Run(() => ok = Send(new[] { NewFile("scan.pdf"), NewFile("b.jpg") }));
         Assert.True(ok);
-        Assert.Equal(new[] { "scan.pdf", "scan.xml" }, Names(smadar));
+        Assert.Equal(new[] { "D1001.jpg", "D1001.jpg.xml", "D1001.pdf", "D1001.pdf.xml" }, Names(smadar));
         var index = new System.Xml.XmlDocument();
-        index.Load(Path.Combine(smadar, "scan.xml"));
+        index.Load(Path.Combine(smadar, "D1001.pdf.xml"));
         Assert.Equal(barcode, index.SelectSingleNode("//Barcode/@value").Value);
         Assert.Equal("First delivery", index.SelectSingleNode("//Document/@name").Value);
     }

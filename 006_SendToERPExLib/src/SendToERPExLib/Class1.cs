@@ -1,4 +1,5 @@
 using System;
+using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
 using System.Windows.Forms;
@@ -50,6 +51,18 @@ namespace SendToERPExLib
         {
             try
             {
+                // A legacy file is upgraded here, so every reader of the configuration gets the same data.
+                if (IsOldConfig(sFilePath))
+                {
+                    SerializableOldData oldConfig = SerializableOldData.DeserializeFromXML(sFilePath);
+                    SerializableData config = new SerializableData();
+                    foreach (OldCompanyData oldCompany in oldConfig.OldCompaniesData)
+                    {
+                        config.App.AddCompanyData(new CompanyData(oldCompany));
+                    }
+                    config.App.UpgradeApp(oldConfig.OldApp);
+                    return config;
+                }
                 XmlSerializer s = new XmlSerializer(typeof(SerializableData));
                 using (StreamReader r = new StreamReader(sFilePath))
                 {
@@ -62,6 +75,17 @@ namespace SendToERPExLib
                 // The message box is shown first, then the exception is rethrown so the caller
                 // still sees that loading failed.
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// True when the file holds the legacy configuration (SerializableOldData root).
+        /// </summary>
+        public static bool IsOldConfig(string sFilePath)
+        {
+            using (XmlReader reader = XmlReader.Create(sFilePath))
+            {
+                return new XmlSerializer(typeof(SerializableOldData)).CanDeserialize(reader);
             }
         }
     }

@@ -269,15 +269,15 @@ namespace SendToERPExLib
             string rawRes;
 
             // UTF-8 files are read with the default UTF-8 decoding. Any other declared encoding is
-            // decoded with the system ANSI code page.
+            // decoded by the file's byte-order mark, else with the system ANSI code page.
             if (getEncoding(filepath))
             {
                 rawRes = File.ReadAllText(filepath);
             }
             else
             {
-                byte[] bytes = File.ReadAllBytes(filepath);
-                 rawRes = Encoding.Default.GetString(bytes); // Detects ISO-8859-1 correctly  
+                using (StreamReader reader = new StreamReader(filepath, Encoding.Default, true))
+                    rawRes = reader.ReadToEnd();
             }
 
             XmlDocument xmlDoc = new XmlDocument();

@@ -1005,7 +1005,7 @@ namespace SendToERPExLib
             string sTarget = Path.Combine(folder, Path.GetFileName(fields[STR_FILENAME]));
             File.Copy(fields[STR_FILENAME], sTarget, true);
             string sBarcode = compData.FullDocNum == "True" ? fields[STR_DOCNUMBER] : fields[STR_DOCNUMONLY];
-            string sXML = Path.ChangeExtension(sTarget, ".xml");
+            string sXML = sTarget + ".xml";
             if (!XMLUtility.GenerateXML(sXML, sTarget, sBarcode, fields[STR_DESCRIPTION]))
             {
                 throw new Exception("Failed to write the index " + sXML);

@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using System.Xml;
-using System.Xml.Serialization;
 using SendToERPExLib;
 
 namespace Properties
@@ -26,16 +24,6 @@ namespace Properties
             {
                 config = new SerializableData();
                 config.App.AddCompany("default", "");
-            }
-            else if (IsOldConfig(sConfigPath))
-            {
-                SerializableOldData oldConfig = SerializableOldData.DeserializeFromXML(sConfigPath);
-                config = new SerializableData();
-                foreach (OldCompanyData oldCompany in oldConfig.OldCompaniesData)
-                {
-                    config.App.AddCompanyData(new CompanyData(oldCompany));
-                }
-                config.App.UpgradeApp(oldConfig.OldApp);
             }
             else
             {
@@ -87,10 +75,7 @@ namespace Properties
         /// </summary>
         private static bool IsOldConfig(string sConfigPath)
         {
-            using (XmlReader reader = XmlReader.Create(sConfigPath))
-            {
-                return new XmlSerializer(typeof(SerializableOldData)).CanDeserialize(reader);
-            }
+            return SerializableData.IsOldConfig(sConfigPath);
         }
 
         /// <summary>
