@@ -72,14 +72,6 @@ namespace Properties
         }
 
         /// <summary>
-        /// True when the file holds the legacy configuration (SerializableOldData root).
-        /// </summary>
-        private static bool IsOldConfig(string sConfigPath)
-        {
-            return SerializableData.IsOldConfig(sConfigPath);
-        }
-
-        /// <summary>
         /// Copies the application settings on screen into config: document types, default company,
         /// the two document type flags and the users.
         /// </summary>
@@ -111,7 +103,7 @@ namespace Properties
             // frmDefaults keeps the document type defaults in the standard configuration file, so
             // when that file is saved the ones written there are kept; another file keeps its own.
             string sDefaultsPath = frmMain.GetConfigFileName();
-            if (File.Exists(sDefaultsPath) && !IsOldConfig(sDefaultsPath)
+            if (File.Exists(sDefaultsPath) && !SerializableData.IsOldConfig(sDefaultsPath)
                 && (sConfigPath == "" || string.Equals(Path.GetFullPath(sConfigPath), Path.GetFullPath(sDefaultsPath), StringComparison.OrdinalIgnoreCase)))
             {
                 app.DocTypesDefaults = SerializableData.DeserializeFromXML(sDefaultsPath).App.DocTypesDefaults;
