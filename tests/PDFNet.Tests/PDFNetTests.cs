@@ -74,7 +74,12 @@ public class PDFNetTests : IDisposable
         File.WriteAllText(Path.Combine(ca, "ca.cnf"), "[ca]\ndefault_ca=c\n[c]\ndatabase=index.txt\nnew_certs_dir=.\nserial=serial\npolicy=p\ndefault_md=sha256\n[p]\ncommonName=supplied\n");
         File.WriteAllText(Path.Combine(ca, "index.txt"), "");
         File.WriteAllText(Path.Combine(ca, "serial"), serialHex + "\n");
-        Exec("openssl", "req -new -newkey rsa:2048 -nodes -keyout key.pem -out req.csr -subj /CN=PDFNet-Test-" + serialHex, ca);
+        // The key is demo.pfx's: Mono's store loses the private key of some freshly generated ones.
+        string root = AppDomain.CurrentDomain.BaseDirectory;
+        while (!Directory.Exists(Path.Combine(root, "stubs", "SignServer")))
+            root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+        Exec("openssl", "pkcs12 -in \"" + Path.Combine(root, "stubs", "SignServer", "demo.pfx") + "\" -nocerts -nodes -passin pass:demo -out key.pem", ca);
+        Exec("openssl", "req -new -key key.pem -out req.csr -subj /CN=PDFNet-Test-" + serialHex, ca);
         Exec("openssl", "ca -batch -config ca.cnf -selfsign -keyfile key.pem -in req.csr -out cert.pem -notext -startdate "
             + from.ToUniversalTime().ToString("yyyyMMddHHmmss") + "Z -enddate " + to.ToUniversalTime().ToString("yyyyMMddHHmmss") + "Z", ca);
         Exec("openssl", "pkcs12 -export -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1 -inkey key.pem -in cert.pem -out cert.pfx -passout pass:pfx-pw", ca);
