@@ -29,9 +29,7 @@ namespace PDFNet.Tests
 
         public ComsignTests()
         {
-            root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "003_PDFNet", "images")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+            root = PDFNetTests.Root;
             string pfx = Path.Combine(root, "stubs", "SignServer", "demo.pfx");
             cert = new X509Certificate2(pfx, "demo");
 

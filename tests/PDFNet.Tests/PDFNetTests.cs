@@ -18,6 +18,17 @@ public class PDFNetTests : IDisposable
     readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
     readonly X509Store store = new X509Store(StoreLocation.CurrentUser);
 
+    // The checkout's root folder, the one that holds 003_PDFNet and stubs.
+    internal static readonly string Root = FindRoot();
+
+    static string FindRoot()
+    {
+        string root = AppDomain.CurrentDomain.BaseDirectory;
+        while (!Directory.Exists(Path.Combine(root, "003_PDFNet", "images")))
+            root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+        return root;
+    }
+
     public PDFNetTests()
     {
         store.Open(OpenFlags.ReadWrite);
@@ -75,10 +86,7 @@ public class PDFNetTests : IDisposable
         File.WriteAllText(Path.Combine(ca, "index.txt"), "");
         File.WriteAllText(Path.Combine(ca, "serial"), serialHex + "\n");
         // The key is demo.pfx's: Mono's store loses the private key of some freshly generated ones.
-        string root = AppDomain.CurrentDomain.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(root, "stubs", "SignServer")))
-            root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-        Exec("openssl", "pkcs12 -in \"" + Path.Combine(root, "stubs", "SignServer", "demo.pfx") + "\" -nocerts -nodes -passin pass:demo -out key.pem", ca);
+        Exec("openssl", "pkcs12 -in \"" + Path.Combine(Root, "stubs", "SignServer", "demo.pfx") + "\" -nocerts -nodes -passin pass:demo -out key.pem", ca);
         Exec("openssl", "req -new -key key.pem -out req.csr -subj /CN=PDFNet-Test-" + serialHex, ca);
         Exec("openssl", "ca -batch -config ca.cnf -selfsign -keyfile key.pem -in req.csr -out cert.pem -notext -startdate "
             + from.ToUniversalTime().ToString("yyyyMMddHHmmss") + "Z -enddate " + to.ToUniversalTime().ToString("yyyyMMddHHmmss") + "Z", ca);
