@@ -188,6 +188,10 @@ public class DocFormTests : IDisposable
         form = new DocForm(pdf, false);
         form.Show();
         Select(pdf);
-        Assert.Equal(148, Ctl<ToolStripTextBox>("tstbPage").Width);
+        Ui.SetField(form, "_PageCount", 3);
+        Ctl<ToolStripButton>("tsbNext").PerformClick();
+        var box = Ctl<ToolStripTextBox>("tstbPage").TextBox;
+        Assert.Equal(148, box.Bounds.Width);
+        Assert.Equal("2 of 3", box.Text);
     }
 }

@@ -139,6 +139,7 @@ namespace SendToERPExLib
             this.tstbPage.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.tstbPage.Name = "tstbPage";
             this.tstbPage.Size = new System.Drawing.Size(148, 41);
+            this.tstbPage.TextBox.MinimumSize = new System.Drawing.Size(148, 0);
             this.tstbPage.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tstbPage_KeyDown);
             // 
             // tsbNext
