@@ -67,7 +67,8 @@ namespace PDFNet
         /// <summary>
         /// The serial number is hex, either space-separated ("01 A2 FF") or contiguous ("01A2FF").
         /// Both forms give the bytes in reverse order, {0xFF, 0xA2, 0x01}, which is the order the
-        /// store lookup is given. Stray U+200E marks are trimmed from each pair.
+        /// store lookup is given. Stray U+200E marks are trimmed from each pair, or dropped from a
+        /// contiguous number before it is paired.
         /// </summary>
         public void SetCertificate(string SerialNumber)
         {
@@ -83,6 +84,7 @@ namespace PDFNet
             }
             else
             {
+                SerialNumber = SerialNumber.Replace("\u200E", "");
                 b = new byte[SerialNumber.Length / 2];
                 for (int i = 0, j = SerialNumber.Length / 2 - 1; i < SerialNumber.Length; i += 2, j--)
                 {

@@ -24,9 +24,8 @@ namespace PDFNet
                 // empty, and conversion fails on the missing -in.
                 if(args.Length == 2 && args[0] == "-cfg")
                 {
-                    // There is one token per line, split on '\n' only, so a trailing '\r' stays
-                    // part of the token.
-                    string[] cmdLine = File.ReadAllText(args[1]).Split('\n');
+                    // There is one token per line; Windows line endings ("\r\n") split the same way.
+                    string[] cmdLine = File.ReadAllText(args[1]).Replace("\r\n", "\n").Split('\n');
 
                     for (int i = 0; i < cmdLine.Length; i++)
                     {

@@ -48,10 +48,10 @@ public class PDFNetTests : IDisposable
         return File.ReadAllText(msg);
     }
 
-    void RunCfg(string[] tokens)
+    void RunCfg(string[] tokens, string newline = "\n")
     {
         string cfg = Path.Combine(dir, "job.cfg");
-        File.WriteAllText(cfg, string.Join("\n", tokens));
+        File.WriteAllText(cfg, string.Join(newline, tokens));
         Assembly.Load("PDFNet").GetType("PDFNet.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
             .Invoke(null, new object[] { new[] { "-cfg", cfg } });
     }
@@ -139,6 +139,12 @@ public class PDFNetTests : IDisposable
         Assert.Contains("Quarterly report", text);
         Assert.Contains("Invoice 4711 is due.", text);
         Assert.Contains("/FontFile2", File.ReadAllText(pdf));
+
+        // A cfg saved with Windows line endings reads the same.
+        string msg = Path.Combine(dir, "crlf.txt"), crlf = Path.Combine(dir, "crlf.pdf");
+        RunCfg(new[] { "-in", Html("<p>Invoice 4712</p>"), "-out", crlf, "-msg-file", msg, "" }, "\r\n");
+        Assert.Equal("OK", File.ReadAllText(msg));
+        Assert.Contains("Invoice 4712", Text(crlf));
     }
 
     [Fact]
@@ -189,6 +195,9 @@ public class PDFNetTests : IDisposable
         {
             string pdf = Path.Combine(dir, "signed.pdf");
             Assert.Equal("OK", Run("-in", Html("<p>Order 13</p>"), "-out", pdf, "-cert", serial));
+            AssertSignedBy(pdf, certificate);
+            // As pasted from the certificate dialog: a leading left-to-right mark.
+            Assert.Equal("OK", Run("-in", Html("<p>Order 14</p>"), "-out", pdf, "-cert", "\u200E" + serial));
             AssertSignedBy(pdf, certificate);
         }
         finally
