@@ -228,9 +228,8 @@ namespace SendToERPEx
                 {
 
                     // Only the file name part of the attachment is kept, so every file lands
-                    // directly in the temp folder. Two attachments with the same name overwrite
-                    // each other.
-                    documentPath = Path.Combine(frmMain.getOutlookTempFolder(), Path.GetFileName(attach[i].FileName));
+                    // directly in the temp folder; a name taken earlier in this send is numbered.
+                    documentPath = AttachmentPath(attach[i].FileName, Paths);
                     attach[i].SaveAsFile(documentPath);
                     // The paths are joined with "|" into a single string, and the last "|" is cut
                     // off after the loop. For example, a and b give "a|b|" and then "a|b".
@@ -256,6 +255,18 @@ namespace SendToERPEx
             {
                 MessageBox.Show("AddinModule::ExecuteSendToERPSelected(MailItem , AttachmentSelection) failed with error  : " + ex.Message);
             }
+        }
+
+        /// <summary>
+        /// The attachment's file name in the Outlook temp folder. A name that an earlier file of the
+        /// same send already has in Paths gets " (2)", " (3)" ... before its extension.
+        /// </summary>
+        private static string AttachmentPath(string fileName, string Paths)
+        {
+            string documentPath = Path.Combine(frmMain.getOutlookTempFolder(), Path.GetFileName(fileName));
+            for (int n = 2; Paths.Split('|').Contains(documentPath, StringComparer.OrdinalIgnoreCase); n++)
+                documentPath = Path.Combine(frmMain.getOutlookTempFolder(), Path.GetFileNameWithoutExtension(fileName) + " (" + n + ")" + Path.GetExtension(fileName));
+            return documentPath;
         }
 
         /// <summary>
@@ -360,7 +371,8 @@ namespace SendToERPEx
                 Outlook.Explorer explorer = this.OutlookApp.ActiveExplorer();
 
                 lasterror = "Current Item of ActiveExplorer is not an email";
-                currentItem = explorer.Selection[1];
+                if (explorer.Selection.Count > 0)
+                    currentItem = explorer.Selection[1];
 
             }
             if (currentItem is Outlook.MailItem)
@@ -414,7 +426,7 @@ namespace SendToERPEx
                     {
                         try
                         {
-                            documentPath = Path.Combine(frmMain.getOutlookTempFolder(), Path.GetFileName(obj.Attachments[i].FileName));
+                            documentPath = AttachmentPath(obj.Attachments[i].FileName, Paths);
                             obj.Attachments[i].SaveAsFile(documentPath);
 
                             // Here the separator goes before each path, because Paths already
@@ -500,7 +512,7 @@ namespace SendToERPEx
                         for (int i = 1; i <= obj.Attachments.Count; i++)
                         {
                             
-                            string documentPath = Path.Combine(frmMain.getOutlookTempFolder(), Path.GetFileName(obj.Attachments[i].FileName));
+                            string documentPath = AttachmentPath(obj.Attachments[i].FileName, Paths);
                             obj.Attachments[i].SaveAsFile(documentPath);
                             Paths = Paths + documentPath+"|";
                         }
@@ -691,7 +703,8 @@ namespace SendToERPEx
             if (control.Context is Outlook.Explorer)
             {
                 Outlook.Explorer explorer = this.OutlookApp.ActiveExplorer();
-                currentItem = explorer.Selection[1];
+                if (explorer.Selection.Count > 0)
+                    currentItem = explorer.Selection[1];
             }
             if (currentItem is Outlook.MailItem)
             {
@@ -713,7 +726,7 @@ namespace SendToERPEx
                     }
                     for (int i = 1; i <= obj.Attachments.Count; i++)
                     {
-                        documentPath = Path.Combine(frmMain.getOutlookTempFolder(), Path.GetFileName(obj.Attachments[i].FileName));
+                        documentPath = AttachmentPath(obj.Attachments[i].FileName, Paths);
                         obj.Attachments[i].SaveAsFile(documentPath);
                         Paths = Paths + documentPath+"|";
                     }
@@ -761,7 +774,7 @@ namespace SendToERPEx
                         Microsoft.Office.Core.FileDialog FileDetails;
                         FileDetails = ExcelApp.get_FileDialog(Microsoft.Office.Core.MsoFileDialogType.msoFileDialogSaveAs);
                         // If the dialog is cancelled, SelectedItems is empty and Item(1) throws.
-                        // The catch below then ends the click without a message.
+                        // The catch below then ends the click with the error's message.
                         FileDetails.Show();
                         ExcelApp.ActiveWorkbook.SaveAs(FileDetails.SelectedItems.Item(1));
                         DocFullName = ExcelApp.ActiveWorkbook.FullName;
@@ -771,9 +784,9 @@ namespace SendToERPEx
                         // case has no file on disk, so a copy is written to the temp folder first.
                         if (DocFullName == DocName)
                         {
-                            // The copy gets ".doc" appended to the workbook name. For example,
-                            // "Book1" becomes "Book1.doc" in the temp folder.
-                            DocFullName = Path.Combine(frmMain.getOutlookTempFolder(), DocFullName + ".doc");
+                            // The copy gets ".xlsx" appended to the workbook name. For example,
+                            // "Book1" becomes "Book1.xlsx" in the temp folder.
+                            DocFullName = Path.Combine(frmMain.getOutlookTempFolder(), DocFullName + ".xlsx");
                             // SaveCopyAs writes the file without changing the workbook's own name
                             // or path.
                             ExcelApp.ActiveWorkbook.SaveCopyAs(DocFullName);
@@ -789,8 +802,9 @@ namespace SendToERPEx
                 iniFrom.setOfficeAddon(true);
                 iniFrom.Show();
             }
-            catch
+            catch (Exception f)
             {
+                MessageBox.Show("(" + f.Message + ")");
             }
         }
 
@@ -871,9 +885,9 @@ namespace SendToERPEx
                         case DialogResult.No:
                             if (DocFullName == DocName)
                             {
-                                DocFullName = Path.Combine(frmMain.getOutlookTempFolder(), DocFullName + ".doc");
+                                DocFullName = Path.Combine(frmMain.getOutlookTempFolder(), DocFullName + ".pptx");
                                 // Like Word, this SaveAs moves the open presentation to the temp
-                                // path under a ".doc" name while keeping the default format.
+                                // path under a ".pptx" name in the default format.
                                 PowerPointApp.ActivePresentation.SaveAs(DocFullName, Microsoft.Office.Interop.PowerPoint.PpSaveAsFileType.ppSaveAsDefault, Microsoft.Office.Core.MsoTriState.msoTriStateMixed);
                             }
                             break;
@@ -912,7 +926,8 @@ namespace SendToERPEx
             if (control.Context is Outlook.Explorer)
             {
                 Outlook.Explorer explorer = this.OutlookApp.ActiveExplorer();
-                currentItem = explorer.Selection[1];
+                if (explorer.Selection.Count > 0)
+                    currentItem = explorer.Selection[1];
             }
             if (currentItem is Outlook.MailItem)
             {
@@ -950,7 +965,7 @@ namespace SendToERPEx
 
                     for (int i = 1; i <= obj.Attachments.Count; i++)
                     {
-                        documentPath = Path.Combine(frmMain.getOutlookTempFolder(), Path.GetFileName(obj.Attachments[i].FileName));
+                        documentPath = AttachmentPath(obj.Attachments[i].FileName, Paths);
                         obj.Attachments[i].SaveAsFile(documentPath);
                         Paths = Paths + "|" + documentPath;
                     }

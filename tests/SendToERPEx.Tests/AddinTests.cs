@@ -138,6 +138,10 @@ public class AddinTests
         var messages = Click(outlook, ADXRibbons.msrOutlookExplorer, "Send2ERP (All Attachments)", outlook.OpenExplorer(AddinHost.Mail("Empty", "Dana Levi")));
         Assert.Equal(new[] { "The Email message doesn't have any attachment" }, messages);
         Assert.False(licenceOffered);
+
+        // Two attachments of one name (e.g. embedded images) are both kept.
+        Click(outlook, ADXRibbons.msrOutlookExplorer, "Send2ERP (All Attachments)", outlook.OpenExplorer(AddinHost.Mail("Logos", "Dana Levi", "image001.png", "image001.png")));
+        Assert.Equal(new[] { "a.pdf", "b.txt", "image001 (2).png", "image001.png" }, Names(temp));
     }
 
     [Fact]
@@ -203,9 +207,9 @@ public class AddinTests
     }
 
     [Theory]
-    [InlineData("excel", "Book1.doc", "No")]
+    [InlineData("excel", "Book1.xlsx", "No")]
     [InlineData("word", "Document1.doc", "No")]
-    [InlineData("powerpoint", "Presentation1.doc", "No")]
+    [InlineData("powerpoint", "Presentation1.pptx", "No")]
     [InlineData("excel", "Book1.xlsx", "Yes")]
     [InlineData("word", "Document1.docx", "Yes")]
     [InlineData("powerpoint", "Presentation1.pptx", "Yes")]
