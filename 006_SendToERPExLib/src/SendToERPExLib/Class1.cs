@@ -41,9 +41,10 @@ namespace SendToERPExLib
         {
             XmlSerializer s = new XmlSerializer(typeof(SerializableData));
             // StreamWriter overwrites any existing file at sFilePath.
-            TextWriter w = new StreamWriter(sFilePath);
-            s.Serialize(w, obj);
-            w.Close();
+            using (TextWriter w = new StreamWriter(sFilePath))
+            {
+                s.Serialize(w, obj);
+            }
         }
 
         // Deserialize

@@ -263,7 +263,11 @@ namespace SendToERPExLib
 				pbDoc.Invoke(new System.Action(() => { pbDoc.Width = bitPDF.Width; }));
 				pbDoc.Invoke(new System.Action(() => { pbDoc.Height = bitPDF.Height; }));
 
+				// The previous page's bitmap is released only after the box shows the new one.
+				Image oldImage = pbDoc.Image;
 				pbDoc.Image = bitPDF;
+				if (oldImage != null)
+					oldImage.Dispose();
 				pbDoc.BorderStyle = BorderStyle.Fixed3D;
 
 				pbDoc.Top = (this.splitContainer2.Panel2.Height - 42 - pbDoc.Height) / 2;
@@ -426,6 +430,7 @@ namespace SendToERPExLib
 				ViewPage(this.curPageIdx);
 				return;
 			}
+			this.curPageIdx = page;
 			ViewPage(page);
 
 		}
@@ -444,7 +449,9 @@ namespace SendToERPExLib
 		}
 		public void DocZoomOut()
 		{
-			this.viwerZoom -= 10;
+			// The zoom stays above zero, so the bitmap and box keep a size.
+			if (this.viwerZoom > 10)
+				this.viwerZoom -= 10;
 
 			if (bPDF)
 				ViewPage(curPageIdx);
@@ -497,6 +504,7 @@ namespace SendToERPExLib
 				int vertPixels	= (this.splitContainer2.Panel2.Height - 40) * 100 / bitPDF.Height;
 				int horzPixels	= (this.splitContainer2.Panel2.Width - 40) * 100 / bitPDF.Width;
 				viwerZoom = (vertPixels < horzPixels) ? vertPixels : horzPixels;
+				bitPDF.Dispose();
 				ViewPage(curPageIdx);
 			}else
             {
@@ -518,6 +526,7 @@ namespace SendToERPExLib
 
 				// With the same numbers the width-only fit gives 100300/612 = 163.
 				viwerZoom = (this.splitContainer2.Panel2.Width - 40) * 100 / bitPDF.Width;
+				bitPDF.Dispose();
 				ViewPage(curPageIdx);
 			}
 			else
@@ -611,6 +620,7 @@ namespace SendToERPExLib
 						SizeF stringSize = new SizeF();
 						stringSize = gps.MeasureString(txt, font1);
 						gps.DrawString(txt, font1, Brushes.Green, new Point(Convert.ToInt32((Convert.ToDouble(pbDoc.Width) - stringSize.Width)/2), (pbDoc.Height / 2) - 7));
+						gps.Dispose();
 					}
 				}
 			}

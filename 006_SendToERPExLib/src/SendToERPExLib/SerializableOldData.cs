@@ -130,30 +130,30 @@ namespace SendToERPExLib
         }
 
         /// <summary>
-        /// Overwrites sFilePath. If Serialize throws, the writer is not closed and the file stays
-        /// locked until it is collected.
+        /// Overwrites sFilePath. The writer is closed even if Serialize throws.
         /// </summary>
         public static void SerializeToXML(SerializableOldData obj, string sFilePath)
         { 
             //This is used to serialize a class object to XML
             XmlSerializer x = new XmlSerializer(typeof(SerializableOldData));
-            TextWriter w = new StreamWriter(sFilePath);
-            x.Serialize(w, obj);
-            w.Close();
+            using (TextWriter w = new StreamWriter(sFilePath))
+            {
+                x.Serialize(w, obj);
+            }
         } 
 
         /// <summary>
-        /// Throws if the file is missing or is not valid XML for this type. If Deserialize throws,
-        /// the reader stays open.
+        /// Throws if the file is missing or is not valid XML for this type. The reader is closed
+        /// either way.
         /// </summary>
         public static SerializableOldData DeserializeFromXML(string sFilePath)
         { 
             //This is used to Deserialize a XML file to SerializableOldData object
             XmlSerializer x = new XmlSerializer(typeof(SerializableOldData));
-            StreamReader r = new StreamReader(sFilePath);
-            SerializableOldData sa = (SerializableOldData)x.Deserialize(r);
-            r.Close();
-            return sa;
+            using (StreamReader r = new StreamReader(sFilePath))
+            {
+                return (SerializableOldData)x.Deserialize(r);
+            }
         }
     }
 
