@@ -13,7 +13,8 @@ namespace SendToERPManager.Tests
         {
             Screen.Reset();
             SerializableData data = Screen.WriteConfig();
-            data.App.DocTypes = "D,Delivery notes|O,Orders,Order no.,False|I,Invoices";
+            // "X" has no name (no comma): it is skipped, as frmMain skips it.
+            data.App.DocTypes = "D,Delivery notes|O,Orders,Order no.,False|X|I,Invoices";
             SerializableData.SerializeToXML(data, Screen.ConfigPath);
         }
 
@@ -55,7 +56,7 @@ namespace SendToERPManager.Tests
         public void TypesAreLoadedFromATextFile()
         {
             string file = Path.Combine(Screen.NewTempFolder(), "doctypes.txt");
-            File.WriteAllText(file, "A,Agreements\nB,Bank pages,Account,False\n");
+            File.WriteAllText(file, "A,Agreements\n\nB,Bank pages,Account,False\n");
             Ui.RunSta(() =>
             {
                 frmConfig f = Screen.Open("default");
@@ -81,6 +82,9 @@ namespace SendToERPManager.Tests
             {
                 frmConfig f = Screen.Open("default");
                 DataGridView grid = C<DataGridView>(f, "gridTypes");
+                // Without a selected type the button does nothing.
+                grid.ClearSelection();
+                Ui.Click(C<Button>(f, "btnDef"));
                 Select(grid, "O");
                 using (new Autopilot(Ui.Dialog<frmDefaults>(d =>
                 {

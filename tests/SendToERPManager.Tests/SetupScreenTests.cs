@@ -85,12 +85,29 @@ namespace SendToERPManager.Tests
 
             Assert.Equal(new[] { "Successfully write to registry." }, messages);
             string exe = Path.Combine(Bin, "SendToERPManager.exe");
-            Assert.Equal(exe + " \"%1\"", Registry.LocalMachine.OpenSubKey(ShellKey + @"\command").GetValue(""));
+            Assert.Equal("\"" + exe + "\" \"%1\"", Registry.LocalMachine.OpenSubKey(ShellKey + @"\command").GetValue(""));
             Assert.Equal("NORMAL", Registry.CurrentUser.OpenSubKey(AddinKey).GetValue("ADXStartMode"));
             RegistryKey addin = Registry.LocalMachine.OpenSubKey(AddinKey);
             Assert.Equal("SendToERPEx", addin.GetValue("FriendlyName"));
             Assert.Equal(3, addin.GetValue("LoadBehavior"));
             Assert.Contains("TargetPath=" + exe, File.ReadAllText(Path.Combine(folder, "SendToERP.lnk")));
+
+            // 64-bit Windows (ProgramFiles(x86) set) with a 32-bit Outlook: the machine keys go to
+            // Wow6432Node, the user's key stays where Outlook reads it.
+            string wowKey = AddinKey.Replace(@"SOFTWARE\", @"SOFTWARE\Wow6432Node\");
+            Registry.LocalMachine.DeleteSubKeyTree(wowKey, false);
+            Registry.CurrentUser.DeleteSubKeyTree(AddinKey, false);
+            Environment.SetEnvironmentVariable("ProgramFiles(x86)", folder);
+            try
+            {
+                Assert.Equal(new[] { "Successfully write to registry." }, Click("btnReg", f => { }, null, folder));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ProgramFiles(x86)", null);
+            }
+            Assert.Equal("NORMAL", Registry.CurrentUser.OpenSubKey(AddinKey).GetValue("ADXStartMode"));
+            Assert.Equal("SendToERPEx", Registry.LocalMachine.OpenSubKey(wowKey).GetValue("FriendlyName"));
         }
 
         [Fact]
@@ -197,6 +214,10 @@ namespace SendToERPManager.Tests
             string folder = Screen.NewTempFolder();
             foreach (string set in new[] { "", "2" })
             {
+                // Without SPSDSign.exe in the working folder the screen says so and comes back.
+                Assert.StartsWith("Failed to read the certificate with error : ",
+                    Assert.Single(Click("btnCert" + set, f => { }, f => Assert.True(f.Visible), folder)));
+
                 string pdf = Path.Combine(folder, "test" + set + ".pdf");
                 PdfDocument doc = new PdfDocument();
                 doc.AddPage();

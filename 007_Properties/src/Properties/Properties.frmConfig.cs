@@ -160,9 +160,9 @@ namespace Properties
                     {
                         str7 = strArray2[3];
                     }
-                    // Entries without a code are skipped. An entry with no comma has only one
-                    // element, so the strArray2[1] on the next line would throw.
-                    if (strArray2[0].Length > 0)
+                    // Entries without a code or without a name (no comma) are skipped, as frmMain
+                    // skips them.
+                    if ((strArray2.Length > 1) && (strArray2[0].Length > 0))
                     {
                         // The default-type combo shows "code - name", for example "D - Orders".
                         string str8 = strArray2[0] + " - " + strArray2[1];
@@ -802,7 +802,8 @@ namespace Properties
                 if (File.Exists(path))
                 {
                     this.gridTypes.Rows.Clear();
-                    StreamReader reader = new StreamReader(path, Encoding.Default);
+                    this.cmbDefault.Items.Clear();
+                    using (StreamReader reader = new StreamReader(path, Encoding.Default))
                     while (reader.Peek() >= 0)
                     {
                         string str2 = reader.ReadLine();
@@ -826,7 +827,8 @@ namespace Properties
                         {
                             str6 = strArray[3];
                         }
-                        if (strArray[0].Length > 0)
+                        // Blank lines and lines without a name are skipped.
+                        if ((strArray.Length > 1) && (strArray[0].Length > 0))
                         {
                             string str7 = strArray[0] + " - " + strArray[1];
                             this.cmbDefault.Items.Add(str7);

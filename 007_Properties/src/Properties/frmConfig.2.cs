@@ -131,7 +131,7 @@ namespace Properties {
 
                 if (groupBox1.Left + txtDataField.Left + p.X + cmbDataField.Width < groupBox1.Left + groupBox1.Width)
                 {
-                    cmbDataField.Left = grExtSoft.Left + txtDataField.Left + p.X;
+                    cmbDataField.Left = groupBox1.Left + txtDataField.Left + p.X;
                 }
                 else
                 {
@@ -204,11 +204,11 @@ namespace Properties {
 
                 if (groupBox4.Left + txtTempFldrName.Left + p.X + cmbDataField.Width < groupBox4.Left + groupBox4.Width)
                 {
-                    cmbDataField.Left = grExtSoft.Left + txtTempFldrName.Left + p.X;
+                    cmbDataField.Left = groupBox4.Left + txtTempFldrName.Left + p.X;
                 }
                 else
                 {
-                    cmbDataField.Left = groupBox1.Left + txtTempFldrName.Left + p.X - cmbDataField.Width;
+                    cmbDataField.Left = groupBox4.Left + txtTempFldrName.Left + p.X - cmbDataField.Width;
                 }
 
                 cmbDataField.Top = groupBox4.Top + txtTempFldrName.Top + txtTempFldrName.Height;
@@ -303,7 +303,7 @@ namespace Properties {
 
                 if (groupBox1.Left + txtFileName.Left + p.X + cmbDataField.Width < groupBox1.Left + groupBox1.Width)
                 {
-                    cmbDataField.Left = grExtSoft.Left + txtFileName.Left + p.X;
+                    cmbDataField.Left = groupBox1.Left + txtFileName.Left + p.X;
                 }
                 else
                 {
@@ -515,11 +515,13 @@ namespace Properties {
         }
 
         /// <summary>
-        /// Expects a selected row in gridTypes. Its first two cells are passed to the defaults
-        /// dialog.
+        /// Expects a selected row in gridTypes, and does nothing without one. Its first two cells
+        /// are passed to the defaults dialog.
         /// </summary>
         private void btnDef_Click(object sender, EventArgs e)
         {
+            if (gridTypes.SelectedRows.Count == 0)
+                return;
             SendToERPExLib.frmDefaults frmD = new SendToERPExLib.frmDefaults(gridTypes.SelectedRows[0].Cells[0].Value.ToString(),
                 gridTypes.SelectedRows[0].Cells[1].Value.ToString(), false);
             frmD.ShowDialog(this);
@@ -569,6 +571,8 @@ namespace Properties {
             // whatever picImage already shows is left in place.
             if (System.IO.File.Exists(compSec.DSPath))
             {
+                if (picImage.Image != null)
+                    picImage.Image.Dispose();
                 if (grDirect.Enabled)
                 {
                     Bitmap signImage = new Bitmap(compSec.DSPath);

@@ -574,33 +574,38 @@ namespace Properties
 
         private void btnReg_Click(object sender, EventArgs e)
         {
-
+            bool bOk = true;
             try
             {
                 // The result of this call is not checked. Each later step still runs when an
-                // earlier one reports failure.
+                // earlier one reports failure; success is shown only when none failed.
                 SendToERPManager.RegUtil.WriteToCUForAll();
 
                 if (!(SendToERPManager.RegUtil.SetProgPath()))
                 {
                     MessageBox.Show("Failed to write path to registry");
+                    bOk = false;
                 }
 
                 if (!(SendToERPManager.RegUtil.WriteToCU()))
                 {
                     MessageBox.Show("Failed to write to registry");
+                    bOk = false;
                 }
 
                 if (!AddSendTo())
                 {
                     MessageBox.Show("Failed to set SendToERP to SendTo Menu");
+                    bOk = false;
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Failed to write to registry with error : " + ex.Message);
+                bOk = false;
             }
-            MessageBox.Show("Successfully write to registry.");
+            if (bOk)
+                MessageBox.Show("Successfully write to registry.");
         }
 
         private void cmdBrowseArchive2_Click(object sender, EventArgs e)
@@ -640,7 +645,7 @@ namespace Properties
                 // If the list would run past the right edge of groupBox1, it opens to the left so
                 // that its right edge sits at the caret.
                 if (groupBox1.Left + txtDataField2.Left + pt.X + cmbDataField.Width < groupBox1.Left + groupBox1.Width)
-                    cmbDataField.Left = grExtSoft.Left + txtDataField2.Left + pt.X;
+                    cmbDataField.Left = groupBox1.Left + txtDataField2.Left + pt.X;
                 else
                     cmbDataField.Left = groupBox1.Left + txtDataField2.Left + pt.X - cmbDataField.Width;
                 cmbDataField.Top = groupBox1.Top + txtDataField2.Top + txtDataField2.Height;
@@ -671,19 +676,26 @@ namespace Properties
             p.StartInfo.RedirectStandardInput = true;
             p.StartInfo.RedirectStandardOutput = true;
             p.StartInfo.RedirectStandardError = true;
-            p.Start();
-            p.WaitForExit();
-            int rescode = p.ExitCode;
-            string output = p.StandardOutput.ReadToEnd();
-            p.Close();
-            if (output.Length > 0)
+            try
             {
-                string[] sID = output.Split('|');
-                // Left-to-right is forced so the certificate ID reads in its own order.
-                txtCertificate2.RightToLeft = RightToLeft.No;
-                // The tool's output is expected as "a|b" and is shown as "b-a". For example, "X|Y"
-                // becomes "Y-X". Output without a '|' throws here.
-                txtCertificate2.Text = sID[1] + "-" + sID[0];
+                p.Start();
+                p.WaitForExit();
+                int rescode = p.ExitCode;
+                string output = p.StandardOutput.ReadToEnd();
+                p.Close();
+                if (output.Length > 0)
+                {
+                    string[] sID = output.Split('|');
+                    // Left-to-right is forced so the certificate ID reads in its own order.
+                    txtCertificate2.RightToLeft = RightToLeft.No;
+                    // The tool's output is expected as "a|b" and is shown as "b-a". For example, "X|Y"
+                    // becomes "Y-X". Output without a '|' throws, and the catch below says so.
+                    txtCertificate2.Text = sID[1] + "-" + sID[0];
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Failed to read the certificate with error : " + ex.Message, "Send To ERP", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             this.Show();
 
@@ -703,17 +715,24 @@ namespace Properties
             p.StartInfo.RedirectStandardInput = true;
             p.StartInfo.RedirectStandardOutput = true;
             p.StartInfo.RedirectStandardError = true;
-            p.Start();
-            p.WaitForExit();
-            int rescode = p.ExitCode;
-            string output = p.StandardOutput.ReadToEnd();
-            p.Close();
-            if (output.Length > 0)
+            try
             {
-                string[] sID = output.Split('|');
-                txtCertificate.RightToLeft = RightToLeft.No;
-                // Same "a|b" to "b-a" conversion as the second certificate button.
-                txtCertificate.Text = sID[1] + "-" + sID[0];
+                p.Start();
+                p.WaitForExit();
+                int rescode = p.ExitCode;
+                string output = p.StandardOutput.ReadToEnd();
+                p.Close();
+                if (output.Length > 0)
+                {
+                    string[] sID = output.Split('|');
+                    txtCertificate.RightToLeft = RightToLeft.No;
+                    // Same "a|b" to "b-a" conversion as the second certificate button.
+                    txtCertificate.Text = sID[1] + "-" + sID[0];
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Failed to read the certificate with error : " + ex.Message, "Send To ERP", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             this.Show();
         }

@@ -72,6 +72,8 @@ namespace SendToERPManager
                     RegistryKey user = root.OpenSubKey(keyName, true);
                     RegistryKey key = user.CreateSubKey(@"Software\Microsoft\Office\Outlook\Addins\SendToERPEx.AddinModule");
                     key.SetValue("ADXStartMode", "NORMAL");
+                    key.Close();
+                    user.Close();
                 }
             }
             return true;
@@ -88,7 +90,7 @@ namespace SendToERPManager
                 if (subkey != null)
                 {
                     // An existing non-empty command is kept as it is and counts as success.
-                    if ((string)subkey.GetValue("") != "")
+                    if (!string.IsNullOrEmpty((string)subkey.GetValue("")))
                         return true;
                 }
                 else 
@@ -104,8 +106,8 @@ namespace SendToERPManager
                 if (subkey == null)
                     return false;
 
-                // Quoting %1 passes a file path that contains spaces as a single argument.
-                subkey.SetValue("", System.Reflection.Assembly.GetExecutingAssembly().Location + " \"%1\"");
+                // Quoting the program and %1 keeps paths that contain spaces whole.
+                subkey.SetValue("", "\"" + System.Reflection.Assembly.GetExecutingAssembly().Location + "\" \"%1\"");
                 if ((string)subkey.GetValue("") == "")
                     return false;
 
@@ -123,12 +125,10 @@ namespace SendToERPManager
         {
             RegistryKey root = Registry.CurrentUser;
             string s = "";
-            // A 32-bit Outlook on 64-bit Windows reads the Wow6432Node view, so the add-in keys
-            // must be written there. Every other combination uses the normal path.
-            if (IsWin64() && !IsOffice64())
-                s = @"SOFTWARE\Wow6432Node\Microsoft\Office\Outlook\Addins\SendToERPEx.AddinModule";
-            else
-                s = @"SOFTWARE\Microsoft\Office\Outlook\Addins\SendToERPEx.AddinModule";
+            // The user's software branch is shared by 32-bit and 64-bit programs, so the user key
+            // always takes the normal path. A 32-bit Outlook on 64-bit Windows reads the machine
+            // keys from the Wow6432Node view, so those are written there.
+            s = @"SOFTWARE\Microsoft\Office\Outlook\Addins\SendToERPEx.AddinModule";
             RegistryKey subkey = root.CreateSubKey(s);
             if (subkey == null)
                 return false;
@@ -197,6 +197,10 @@ namespace SendToERPManager
             {
                 return null;
             }
+            finally
+            {
+                key.Close();
+            }
         }
 
         public static bool DeleteKey(string KeyPath, string KeyName)
@@ -209,8 +213,8 @@ namespace SendToERPManager
                     s = @"SOFTWARE\Wow6432Node\" + KeyPath;
                 else
                     s = @"SOFTWARE\" + KeyPath;
-                // CreateSubKey creates the key if it is absent instead of returning null.
-                RegistryKey subkey = root.CreateSubKey(s);
+                // An absent key has no value to delete and counts as success.
+                RegistryKey subkey = root.OpenSubKey(s, true);
                 if (subkey == null)
                     return true;
 
